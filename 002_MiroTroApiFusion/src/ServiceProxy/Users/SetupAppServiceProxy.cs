@@ -1,0 +1,163 @@
+using MiroTro.Api.Base.WebApi;
+using MiroTro.App.Fusion.Api.Setup;
+using MiroTro.App.Fusion.Dto.Credibility;
+using MiroTro.App.Fusion.Dto.Organizations;
+using MiroTro.App.Fusion.Dto.Setup;
+using System.Collections.Generic;
+using System.IO;
+using System.Net.Http;
+using System.Threading.Tasks;
+using MiroTro.App.Fusion.Dto.Calendars;
+
+namespace MiroTro.Api.Fusion.ServiceProxy.Users
+{
+    /// <summary>
+    /// Proxy for the setup endpoints. Each method maps to one HTTP request under Root and hands
+    /// back the client's task without awaiting it, so any failure surfaces only when the caller
+    /// awaits.
+    /// </summary>
+    public class SetupAppServiceProxy : ISetupAppService
+    {
+        private readonly IWebApiClient _client;
+
+        /// <summary>
+        /// Every setup path below is built from this prefix, so changing it moves all of them at
+        /// once.
+        /// </summary>
+        private static string Root { get; } = "api/v1/setup";
+        public SetupAppServiceProxy(IWebApiClient client)
+        {
+            _client = client;
+        }
+
+        public Task<OrganizationDto> CreateOrganization(OrganizationDto request)
+        {
+            return _client.Send<OrganizationDto>(HttpMethodType.POST, $"{Root}/organizations", request);
+        }
+
+        public Task DeleteOrganization(int organizationId)
+        {
+            return _client.Send(HttpMethodType.DELETE, $"{Root}/organizations/{organizationId}");
+        }
+
+        public Task<List<OrganizationDetailsDto>> GetAllOrganizations()
+        {
+            return _client.Send<List<OrganizationDetailsDto>>(HttpMethodType.GET, $"{Root}/organizations");
+        }
+
+        public Task<LicenseDto> GetLicenseInfo()
+        {
+            return _client.Send<LicenseDto>(HttpMethodType.GET, $"{Root}/license");
+        }
+
+        public Task<SetupOptionsDto> GetSetupOptions()
+        {
+            // The bare Root path addresses the setup options themselves. This GET reads them and
+            // UpdateSetupOptions writes them to the same path.
+            return _client.Send<SetupOptionsDto>(HttpMethodType.GET, Root);
+        }
+
+        public Task UpdateOrganization(int organizationId, OrganizationDto request)
+        {
+            return _client.Send(HttpMethodType.PUT, $"{Root}/organizations/{organizationId}", request);
+        }
+
+        public Task UpdateSetupOptions(SetupOptionsPatchDto request)
+        {
+            return _client.Send(HttpMethodType.PUT, Root, request);
+        }
+
+        public Task<List<CredibilityProfileDetailsDto>> GetCredibilityProfileDetailsList()
+        {
+            return _client.Send<List<CredibilityProfileDetailsDto>>(HttpMethodType.GET, $"{Root}/credibility-profiles");
+        }
+
+        public Task<CredibilityProfileDetailsDto> CreateCredibilityProfile(CredibilityProfileDetailsDto request)
+        {
+            return _client.Send<CredibilityProfileDetailsDto>(HttpMethodType.POST, $"{Root}/credibility-profiles", request);
+        }
+
+        public Task UpdateCredibilityProfile(int credibilityProfileId, CredibilityProfileDetailsDto request)
+        {
+            return _client.Send(HttpMethodType.PUT, $"{Root}/credibility-profiles/{credibilityProfileId}", request);
+        }
+
+        public Task DeleteCredibilityProfile(int credibilityProfileId)
+        {
+            return _client.Send(HttpMethodType.DELETE, $"{Root}/credibility-profiles/{credibilityProfileId}");
+        }
+
+        /// <summary>
+        /// The upload goes out as multipart form data with a single part named "file" that carries
+        /// fileName.
+        /// </summary>
+        public Task<string> UpdateCompanyLogo(string fileName, Stream stream)
+        {
+            return _client.Send<string>(HttpMethodType.PUT, $"{Root}/logo", request =>
+            {
+                // StreamContent reads the caller's stream only when the request is sent. The
+                // stream must stay open and positioned at the logo's first byte until the returned
+                // task completes.
+                request.Content = new MultipartFormDataContent
+                {
+                    {new StreamContent(stream), "file", fileName}
+                };
+            });
+
+        }
+
+        public Task DeleteCompanyLogo()
+        {
+            return _client.Send<string>(HttpMethodType.DELETE, $"{Root}/logo");
+        }
+
+        public Task SendTestEmail(TestEmailRequestDto request)
+        {
+            return _client.Send(HttpMethodType.POST, $"{Root}/email-test", request);
+        }
+
+        /// <summary>
+        /// The return type is fully qualified here rather than imported with the other setup DTOs.
+        /// </summary>
+        public Task<App.Fusion.Dto.Setup.ClientLatestVersions.ClientReleaseVersionDto> GetClientLatestVersion(bool includeInstaller)
+        {
+            // The flag is always added to the query, whether it is true or false.
+            var query = QueryBuilder.Create().Add("includeInstaller", includeInstaller);
+            return _client.Send<App.Fusion.Dto.Setup.ClientLatestVersions.ClientReleaseVersionDto>(HttpMethodType.GET, $"{Root}/client-latest-version?{query.Build()}");
+        }
+
+        public Task<List<IpWhitelistRecordDto>> GetIpWhitelist()
+        {
+            return _client.Send<List<IpWhitelistRecordDto>>(HttpMethodType.GET, $"{Root}/ip-whitelist");
+        }
+
+        public Task<IpWhitelistRecordDto> CreateIpWhitelistRecord(IpWhitelistRecordUpdateDto request)
+        {
+            return _client.Send<IpWhitelistRecordDto>(HttpMethodType.POST, $"{Root}/ip-whitelist", request);
+        }
+
+        public Task UpdateIpWhitelistRecord(int ipWhitelistRecordId, IpWhitelistRecordUpdateDto request)
+        {
+            return _client.Send(HttpMethodType.POST, $"{Root}/ip-whitelist/{ipWhitelistRecordId}", request);
+        }
+
+        public Task DeleteIpWhitelistRecord(int ipWhitelistRecordId)
+        {
+            return _client.Send(HttpMethodType.POST, $"{Root}/ip-whitelist/{ipWhitelistRecordId}");
+        }
+
+        /// <summary>
+        /// Calendar listing returns summary info, while creation returns the full details of the
+        /// new calendar.
+        /// </summary>
+        public Task<List<CalendarInfoDto>> GetSystemCalendars()
+        {
+            return _client.Send<List<CalendarInfoDto>>(HttpMethodType.GET, $"{Root}/calendars");
+        }
+
+        public Task<CalendarDetailsDto> CreateSystemCalendar(SystemCalendarPostDto request)
+        {
+            return _client.Send<CalendarDetailsDto>(HttpMethodType.POST, $"{Root}/calendars", request);
+        }
+    }
+}

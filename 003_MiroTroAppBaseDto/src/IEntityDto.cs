@@ -1,0 +1,11 @@
+#nullable enable
+namespace MiroTro.App.Base.Dto
+{
+    /// <summary>
+    /// Generic form for DTOs that carry a key of any type.
+    /// </summary>
+    public interface IEntityDto<TPrimaryKey>
+    {
+        TPrimaryKey Id { get; set; }
+    }
+}

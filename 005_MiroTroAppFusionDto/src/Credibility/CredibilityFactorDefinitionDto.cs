@@ -1,0 +1,22 @@
+using System.ComponentModel.DataAnnotations;
+using MiroTro.Entities;
+
+namespace MiroTro.App.Fusion.Dto.Credibility
+{
+    /// <summary>
+    /// Deduction rule for one credibility factor, with values between 1 and 100.
+    /// </summary>
+    public class CredibilityFactorDefinitionDto
+    {
+        public CredibilityFactorType FactorType { get; set; }
+
+        /// <summary>
+        /// Points deducted per occurrence, capped overall by Max.
+        /// </summary>
+        [Range(1, 100)]
+        public int PerInstance { get; set; }
+
+        [Range(1, 100)]
+        public int Max { get; set; }
+    }
+}

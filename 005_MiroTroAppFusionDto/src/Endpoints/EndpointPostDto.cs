@@ -1,0 +1,21 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace MiroTro.App.Fusion.Dto.Endpoints
+{
+    /// <summary>
+    /// Body for creating an endpoint within the given project.
+    /// </summary>
+    public class EndpointPostDto
+    {
+        public int ProjectId { get; set; }
+
+        /// <summary>
+        /// The pattern demands at least one non-whitespace character, so a name of only spaces
+        /// fails even though its length passes.
+        /// </summary>
+        [Required]
+        [StringLength(255, MinimumLength = 1)]
+        [RegularExpression("(.|\\s)*\\S(.|\\s)*", ErrorMessage = "Task name cannot be empty or contain only whitespaces")]
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,72 @@
+using System.ComponentModel.DataAnnotations;
+using MiroTro.App.Base.Dto;
+
+namespace MiroTro.App.Fusion.Dto.FusionIdentity
+{
+    /// <summary>
+    /// Partial update of sign-in settings; a null member leaves that setting unchanged.
+    /// </summary>
+    public class FusionIdentityAuthSettingsPatchDto
+    {
+        public bool? EnableLocalUsernamePasswordAccount { get; set; }
+        public bool? EnableAnyGoogleAccount { get; set; }
+        public bool? EnableAnyMicrosoftAccount { get; set; }
+        public GoogleAccountFusionIdentityAuthSettingsPatchDto GoogleAccount { get; set; }
+        public MicrosoftAccountFusionIdentityAuthSettingsPatchDto MicrosoftAccount { get; set; }
+        public OktaAccountFusionIdentityAuthSettingsPatchDto OktaAccount { get; set; }
+    }
+
+    /// <summary>
+    /// Settings shared by every sign-in provider; null means no change.
+    /// </summary>
+    public class AccountFusionIdentityAuthSettingsPatchDto
+    {
+        public bool? Enabled { get; set; }
+
+        /// <summary>
+        /// Trimmed first, then limited to 25 characters.
+        /// </summary>
+        [TrimString]
+        [StringLength(25)]
+        public string DisplayName { get; set; }
+
+        [TrimString]
+        [StringLength(128)]
+        public string ClientId { get; set; }
+
+        /// <summary>
+        /// Trimmed first, then limited to 128 characters.
+        /// </summary>
+        [TrimString]
+        [StringLength(128)]
+        public string ClientSecret { get; set; }
+    }
+
+    /// <summary>
+    /// Google uses only the shared provider fields.
+    /// </summary>
+    public class GoogleAccountFusionIdentityAuthSettingsPatchDto : AccountFusionIdentityAuthSettingsPatchDto
+    {
+    }
+
+    /// <summary>
+    /// Microsoft provider settings with its tenant id.
+    /// </summary>
+    public class MicrosoftAccountFusionIdentityAuthSettingsPatchDto : AccountFusionIdentityAuthSettingsPatchDto
+    {
+        [TrimString]
+        [StringLength(64)]
+        public string TenantId { get; set; }
+    }
+
+    /// <summary>
+    /// Okta provider settings with its domain.
+    /// </summary>
+    public class OktaAccountFusionIdentityAuthSettingsPatchDto : AccountFusionIdentityAuthSettingsPatchDto
+    {
+        [TrimString]
+        [StringLength(256)]
+        [RegularExpression("^https://.*", ErrorMessage = "The Okta Domain should start with https://")]
+        public string OktaDomain { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using System.ComponentModel.DataAnnotations;
+using MiroTro.App.Fusion.Dto.Users;
+
+namespace MiroTro.App.Fusion.Dto.Groups
+{
+    /// <summary>
+    /// Group with description, member count and creator.
+    /// </summary>
+    public class GroupDetailsBaseDto : GroupDto
+    {
+        [StringLength(1000000)]
+        public string Description { get; set; }
+        /// <summary>
+        /// Required has no effect on a non-nullable int, which always has a value.
+        /// </summary>
+        [Required]
+        public int MembersCount { get; set; }
+        public UserNameInfoDto CreatedByUser { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using System.ComponentModel.DataAnnotations;
+using MiroTro.App.Base.Dto;
+
+namespace MiroTro.App.Fusion.Dto.NetworkDiagrams
+{
+    /// <summary>
+    /// Rename request; a null Name passes validation since the field is not Required.
+    /// </summary>
+    public class NetworkDiagramPatchDto
+    {
+        /// <summary>
+        /// Trimmed before the length check, so a name of only spaces fails the minimum of 1.
+        /// </summary>
+        [ProjectName]
+        [TrimString]
+        [StringLength(255, MinimumLength = 1)]
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using MiroTro.App.Base.Dto;
+
+namespace MiroTro.App.Fusion.Dto.Projects
+{
+	/// <summary>
+	/// Comments here are not trimmed, unlike the update options.
+	/// </summary>
+	public class ScheduleOptionsDto
+	{
+		[ProjectDateTime]
+		public DateTime? StatusDate { get; set; }
+
+		[StringLength( 1000000 )]
+		public string Comments { get; set; }
+
+		public bool? DeleteProjectHistory { get; set; }
+	}
+}

@@ -1,0 +1,45 @@
+using MiroTro.App.Fusion.Dto.CustomFields;
+using System.Collections.Generic;
+using Users = MiroTro.App.Fusion.Dto.Users.UserDto;
+using Group = MiroTro.App.Fusion.Dto.Groups.GroupDto;
+using Calendars = MiroTro.App.Fusion.Dto.Calendars.CalendarInfoDto;
+
+namespace MiroTro.App.Fusion.Dto.Resources
+{
+    /// <summary>
+    /// Full resource view built on ResourceDto, with availability, hierarchy, managers, groups,
+    /// custom fields, calendar and load.
+    /// </summary>
+    public class ResourceDetailsDto : ResourceDto
+    {
+        /// <summary>
+        /// A list of date ranges, each with its own units.
+        /// </summary>
+        public List<ResourceAvailabilityDto> Availabilities { get; set; }
+
+        /// <summary>
+        /// ParentResource and ChildResources use the plain ResourceDto, so nested resources do not
+        /// carry their own details.
+        /// </summary>
+        public ResourceDto ParentResource { get; set; }
+
+        public List<Users> ResourceManagers { get; set; }
+
+        public List<Group> ResourceGroups { get; set; }
+
+        public List<CustomFieldValueDto> CustomFieldValues { get; set; }
+
+        public Calendars Calendar { get; set; }
+
+        public List<ResourceDto> ChildResources { get; set; }
+
+        public ResourceTaskCountsDto TaskCounts { get; set; }
+
+        public ResourceLoadDto ResourceLoad { get; set; }
+
+        /// <summary>
+        /// Weekly load entries, given beside the summary ResourceLoad.
+        /// </summary>
+        public List<ResourceLoadWeekDto> ResourceLoadWeeks { get; set; }
+    }
+}

@@ -1,0 +1,27 @@
+using System.ComponentModel.DataAnnotations;
+using MiroTro.App.Base.Dto.Attributes;
+
+using MiroTro.App.Base.Dto.Attributes.Validation;
+
+namespace MiroTro.App.Fusion.Dto.Sessions
+{
+    /// <summary>
+    /// Credentials for login; ChangePasswordRequest reuses these fields.
+    /// </summary>
+    public class AuthRequest
+    {
+        /// <summary>
+        /// Unique user name. Min 3 chars max 255.
+        /// </summary>
+        [Required]
+        [StringLength(255, MinimumLength = 3)]
+        public string Username { get; set; }
+
+        /// <summary>
+        /// Account password.
+        /// </summary>
+        [Required]
+        [StringLength(255)]
+        public string Password { get; set; }
+    }
+}

@@ -1,0 +1,33 @@
+using System.ComponentModel.DataAnnotations;
+using MiroTro.App.Base.Dto.Attributes;
+
+namespace MiroTro.App.Fusion.Dto.Setup
+{
+    /// <summary>
+    /// Whitelist entry holding a from/to pair of addresses with an optional description; the 39
+    /// character cap fits the longest textual IPv6 form.
+    /// </summary>
+    public class IpWhitelistRecordDto : Base.Dto.EntityDto
+    {
+        /// <summary>
+        /// In IP V6 address will have a max length of 39 chars.
+        /// </summary>
+        [Required]
+        [StringLength(39, MinimumLength = 1)]
+        public string FromIpAddress { get; set; }
+
+        /// <summary>
+        /// In IP V6 address will have a max length of 39 chars.
+        /// </summary>
+        [Required]
+        [StringLength(39, MinimumLength = 1)]
+        public string ToIpAddress { get; set; }
+
+        /// <summary>
+        /// Description may be empty but is capped at 128 characters.
+        /// </summary>
+        [RequiredEmpty]
+        [MaxLength(128)]
+        public string Description { get; set; }
+    }
+}

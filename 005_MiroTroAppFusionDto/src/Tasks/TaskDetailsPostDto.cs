@@ -1,0 +1,16 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace MiroTro.App.Fusion.Dto.Tasks
+{
+    /// <summary>
+    /// Create form: Name is overridden to make it required, with the same pattern and length rules.
+    /// </summary>
+    public class TaskDetailsPostDto : TaskDetailsPatchDto
+    {
+        [Required]
+        [RegularExpression("(.|\\s)*\\S(.|\\s)*", ErrorMessage = "Task name cannot be empty or contain only whitespaces")]
+        [StringLength(255, MinimumLength = 1)]
+        public override string Name { get; set; }
+        public int? ProjectId { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+namespace MiroTro.Data.Model.Common.Calendars
+{
+    public enum CalendarExceptionMonth : short
+    {
+        /// <summary>
+        /// Months 1 to 12 match DateTime.Month. None is 0, the type's default.
+        /// </summary>
+        None = 0,
+        January = 1,
+        February = 2,
+        March = 3,
+        April = 4,
+        May = 5,
+        June = 6,
+        July = 7, 
+        August = 8,
+        September = 9,
+        October = 10,
+        November = 11,
+        December = 12
+    }
+}
