@@ -77,3 +77,49 @@ public class SwaggerRequiredAuthorizationHeaderAttribute : Attribute
 
     }
 }
+
+/// <summary>
+/// Describes an enum value in the Swagger output: a description and two further columns.
+/// </summary>
+[AttributeUsage(AttributeTargets.Field)]
+public class SwaggerEnumValueAttribute : Attribute
+{
+    public SwaggerEnumValueAttribute(string description, string secondColumn, string thirdColumn, EnumValueCellStyle cellStyle = EnumValueCellStyle.Normal)
+    {
+        Description = description;
+        SecondColumn = secondColumn;
+        ThirdColumn = thirdColumn;
+        CellStyle = cellStyle;
+    }
+
+    public string Description { get; }
+    public string SecondColumn { get; }
+    public string ThirdColumn { get; }
+    public EnumValueCellStyle CellStyle { get; }
+}
+
+public enum EnumValueCellStyle
+{
+    Normal,
+    Note
+}
+
+/// <summary>
+/// The API version that an enum value first appears in.
+/// </summary>
+[AttributeUsage(AttributeTargets.Field)]
+public class SwaggerValueVersionAttribute : Attribute
+{
+    public SwaggerValueVersionAttribute(SwaggerValueVersion version)
+    {
+        Version = version;
+    }
+
+    public SwaggerValueVersion Version { get; }
+}
+
+public enum SwaggerValueVersion
+{
+    V2_0,
+    V2_5
+}

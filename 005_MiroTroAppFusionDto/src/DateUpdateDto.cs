@@ -1,11 +1,8 @@
 using MiroTro.App.Base.Dto;
 using System;
 using System.ComponentModel.DataAnnotations;
-using MiroTro.Data.Model.Common.Projects.ActivityHistory;
 using MiroTro.App.Base.Dto.Attributes;
-using MiroTro.App.Fusion.Dto.Projects.History;
 using MiroTro.App.Fusion.Dto.Tasks;
-using MiroTro.Data.Model.Common.ActivityHistory;
 using MiroTro.App.Fusion.Dto.Users;
 
 namespace MiroTro.App.Fusion.Dto

@@ -1,5 +1,4 @@
 using MiroTro.App.Fusion.Attributes;
-using MiroTro.App.Fusion.Dto.Common.SortFilterOptions;
 using System.Collections.Generic;
 
 namespace MiroTro.App.Fusion.Dto

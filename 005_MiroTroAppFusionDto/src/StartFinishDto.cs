@@ -1,8 +1,5 @@
 using MiroTro.App.Base.Dto;
-using MiroTro.App.Fusion.Dto.Projects.History;
 using MiroTro.App.Fusion.Dto.Tasks;
-using MiroTro.Data.Model.Common.ActivityHistory;
-using MiroTro.Data.Model.Common.Projects.ActivityHistory;
 using System;
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Fusion.Dto.Users;

@@ -1,6 +1,7 @@
 using MiroTro.Data.Model.Common.Endpoints;
 using MiroTro.App.Fusion.Dto.Endpoints;
 using MiroTro.App.Fusion.Dto.Filters;
+using HorizonType = MiroTro.App.Fusion.Dto.Filters.HorizonType;
 using MiroTro.App.Fusion.Dto.Projects;
 using MiroTro.App.Fusion.Dto.Tasks;
 using MiroTro.App.Base.Dto;

@@ -29,14 +29,14 @@ namespace MiroTro.App.Fusion.Dto.Buffers
         }
 
         /// <summary>
-        /// Null arguments fall back to SevenDays and a threshold of 1; a passed threshold is not
+        /// Null arguments fall back to OneWeek and a threshold of 1; a passed threshold is not
         /// checked against the range here.
         /// </summary>
         public static TrendIndicatorSettingsDto Create(TrendPeriod? trendDays = null, int? trendThreshold = null)
         {
             return new TrendIndicatorSettingsDto()
             {
-                PeriodDays = trendDays ?? TrendPeriod.SevenDays,
+                PeriodDays = trendDays ?? TrendPeriod.OneWeek,
                 ThresholdPercent = trendThreshold ?? 1,
             };
         }

@@ -1,11 +1,12 @@
 using MiroTro.App.Fusion.Dto.CustomFields;
 using System.Collections.Generic;
-using Users = MiroTro.App.Fusion.Dto.Users.UserDto;
-using Group = MiroTro.App.Fusion.Dto.Groups.GroupDto;
-using Calendars = MiroTro.App.Fusion.Dto.Calendars.CalendarInfoDto;
 
 namespace MiroTro.App.Fusion.Dto.Resources
 {
+    using Users = MiroTro.App.Fusion.Dto.Users.UserDto;
+    using Group = MiroTro.App.Fusion.Dto.Groups.GroupDto;
+    using Calendars = MiroTro.App.Fusion.Dto.Calendars.CalendarInfoDto;
+
     /// <summary>
     /// Full resource view built on ResourceDto, with availability, hierarchy, managers, groups,
     /// custom fields, calendar and load.

@@ -1,6 +1,5 @@
 using MiroTro.App.Base.Dto;
 using MiroTro.App.Base.Dto.Attributes.Validation;
-using MiroTro.App.Fusion.Dto.Auth;
 using MiroTro.App.Fusion.Dto.Calendars;
 using MiroTro.App.Fusion.Dto.Organizations;
 using System.ComponentModel.DataAnnotations;

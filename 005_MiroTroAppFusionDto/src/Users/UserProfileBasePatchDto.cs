@@ -1,5 +1,4 @@
 using MiroTro.App.Base.Dto;
-using MiroTro.App.Fusion.Dto.Common.Costs;
 using MiroTro.App.Fusion.Dto.Organizations;
 using MiroTro.Entities;
 using System;

@@ -1,7 +1,5 @@
 using MiroTro.App.Base.Dto;
-using MiroTro.App.Fusion.Dto.Auth;
 using MiroTro.App.Fusion.Dto.Calendars;
-using MiroTro.App.Fusion.Dto.Common.SortFilterOptions;
 using MiroTro.App.Fusion.Dto.FusionSystem;
 using MiroTro.App.Fusion.Dto.Organizations;
 using MiroTro.App.Fusion.Dto.Tasks;

@@ -2,6 +2,7 @@ namespace MiroTro.App.Fusion.Dto.Views
 {
     using MiroTro.App.Fusion.Dto.Filters;
     using MiroTro.Entities;
+    using HorizonType = MiroTro.App.Fusion.Dto.Filters.HorizonType;
 
     /// <summary>ImpactChainHorizon class.</summary>
     public class ImpactChainHorizon

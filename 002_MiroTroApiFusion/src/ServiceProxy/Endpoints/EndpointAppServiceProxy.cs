@@ -6,6 +6,7 @@ using MiroTro.App.Base.Dto;
 using MiroTro.App.Fusion.Api.Endpoints;
 using MiroTro.App.Fusion.Dto.Endpoints;
 using MiroTro.App.Fusion.Dto.Filters;
+using HorizonType = MiroTro.App.Fusion.Dto.Filters.HorizonType;
 using MiroTro.App.Fusion.Dto.Projects;
 using MiroTro.App.Fusion.Dto.Tasks;
 using MiroTro.Data.Model.Common.Endpoints;

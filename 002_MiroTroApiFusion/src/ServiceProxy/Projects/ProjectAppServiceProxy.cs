@@ -8,6 +8,7 @@ using MiroTro.App.Fusion.Dto.Calendars;
 using MiroTro.App.Fusion.Dto.Comments;
 using MiroTro.App.Fusion.Dto.Credibility;
 using MiroTro.App.Fusion.Dto.Filters;
+using HorizonType = MiroTro.App.Fusion.Dto.Filters.HorizonType;
 using MiroTro.App.Fusion.Dto.Groups;
 using MiroTro.App.Fusion.Dto.Jobs;
 using MiroTro.App.Fusion.Dto.NetworkDiagrams;

@@ -6,6 +6,7 @@ using MiroTro.App.Base.Dto;
 using MiroTro.App.Fusion.Api.Tasks;
 using MiroTro.App.Fusion.Dto.Comments;
 using MiroTro.App.Fusion.Dto.Filters;
+using HorizonType = MiroTro.App.Fusion.Dto.Filters.HorizonType;
 using MiroTro.App.Fusion.Dto.Groups;
 using MiroTro.App.Fusion.Dto.Jobs;
 using MiroTro.App.Fusion.Dto.RichTexts;

@@ -55,7 +55,11 @@ namespace MiroTro.App.Base.Dto.Auth
         /// </summary>
         WindowsAuthenticationCredentialsDoNotMatchAnActiveUser = 11,
         /// <summary>
-        /// These members fill the numbers skipped above. The next unused value is 16. Changing any
+        /// The server failed without a login result.
+        /// </summary>
+        InternalServerError = 16,
+        /// <summary>
+        /// These members fill the numbers skipped above. The next unused value is 17. Changing any
         /// number changes the meaning of results already passed around as numbers.
         /// </summary>
         LicenseActiveUsersCountExceeded = 7,

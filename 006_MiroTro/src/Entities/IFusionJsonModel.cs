@@ -1,0 +1,9 @@
+namespace MiroTro.Entities
+{
+    /// <summary>
+    /// Marks a model that is stored as JSON.
+    /// </summary>
+    public interface IFusionJsonModel
+    {
+    }
+}
