@@ -4,6 +4,7 @@ using MiroTro.App.Fusion.Api;
 using MiroTro.App.Fusion.Api.Admin.Groups;
 using MiroTro.App.Fusion.Api.Admin.Permissions;
 using MiroTro.App.Fusion.Api.Admin.User;
+using MiroTro.App.Fusion.Api.Attachments;
 using MiroTro.App.Fusion.Api.CustomFields;
 using MiroTro.App.Fusion.Api.Endpoints;
 using MiroTro.App.Fusion.Api.FusionApiKey;
@@ -69,6 +70,8 @@ namespace MiroTro.Api.Fusion
         IFusionIdentityAppService FusionIdentityService { get; }
 
         INetworkDiagramAppService NetworkDiagramService { get; }
+
+        IAttachmentAppService AttachmentService { get; }
 
         /// <summary>
         /// Returns a bool instead of throwing, so callers can fall back to Login when no session

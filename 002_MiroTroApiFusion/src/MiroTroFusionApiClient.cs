@@ -8,6 +8,7 @@ using MiroTro.App.Fusion.Api;
 using MiroTro.App.Fusion.Api.Admin.Groups;
 using MiroTro.App.Fusion.Api.Admin.Permissions;
 using MiroTro.App.Fusion.Api.Admin.User;
+using MiroTro.App.Fusion.Api.Attachments;
 using MiroTro.App.Fusion.Api.Calendars;
 using MiroTro.App.Fusion.Api.CustomFields;
 using MiroTro.App.Fusion.Api.Endpoints;
@@ -65,7 +66,8 @@ namespace MiroTro.Api.Fusion
             ICalendarAppService calendarService,
             IFusionApiKeyAppService fusionApiKeyService,
             IFusionIdentityAppService fusionIdentityService,
-            INetworkDiagramAppService networkDiagramService)
+            INetworkDiagramAppService networkDiagramService,
+            IAttachmentAppService attachmentService)
         {
             SessionService = sessionService;
             SystemService = systemService;
@@ -88,6 +90,7 @@ namespace MiroTro.Api.Fusion
             FusionApiKeyService = fusionApiKeyService;
             FusionIdentityService = fusionIdentityService;
             NetworkDiagramService = networkDiagramService;
+            AttachmentService = attachmentService;
             // Storage keys are scoped to ServerUrl and values go through CipherService, so tokens
             // saved for one server are not read back for another.
             LocalStorageKeyWrapper withRootUrlWrapper = new LocalStorageKeyWrapper(new LocalStorageCipherWrapper(localStorage, new CipherService()), webApiClientConfiguration.ServerUrl);
@@ -148,6 +151,8 @@ namespace MiroTro.Api.Fusion
         public IFusionIdentityAppService FusionIdentityService { get; }
 
         public INetworkDiagramAppService NetworkDiagramService { get; }
+
+        public IAttachmentAppService AttachmentService { get; }
 
         protected Task<AuthorizationToken> GetAuthorizationToken()
         {
@@ -328,8 +333,8 @@ namespace MiroTro.Api.Fusion
             var tokenResultModelResult = await loginAction().ToApiCallResult();
             if (tokenResultModelResult.IsSuccessful)
             {
-                // Both password and API key logins are recorded as the Local provider.
-                await AfterSuccessfulLogin(tokenResultModelResult.Result, FusionAuthProviderType.Local);
+                // Both password and API key logins are recorded as the server's own Fusion provider.
+                await AfterSuccessfulLogin(tokenResultModelResult.Result, FusionAuthProviderType.Fusion);
                 return LoginResultType.Success;
             }
             else

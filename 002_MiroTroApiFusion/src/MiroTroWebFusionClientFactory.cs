@@ -88,7 +88,8 @@ namespace MiroTro.Api.Fusion
                 new CalendarAppServiceProxy(apiClient),
                 new FusionApiKeyAppServiceProxy(apiClient),
                 new FusionIdentityAppServiceProxy(apiClient),
-                new NetworkDiagramAppServiceProxy(apiClient)
+                new NetworkDiagramAppServiceProxy(apiClient),
+                new AttachmentAppServiceProxy(apiClient)
                 );
 
             return client;

@@ -3,7 +3,6 @@ using MiroTro.Api.Base.WebApi;
 using MiroTro.App.Base.Api.Auth;
 using MiroTro.App.Base.Dto;
 using MiroTro.App.Base.Dto.Auth;
-using MiroTro.App.Base.Dto.Users;
 using MiroTro.Auth.Claims;
 
 namespace MiroTro.Api.Base.ServiceProxy

@@ -32,59 +32,59 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
 
         public Task<OrganizationDto> CreateOrganization(OrganizationDto request)
         {
-            return _client.Send<OrganizationDto>(HttpMethodType.POST, $"{Root}/organizations", request);
+            return _client.Send<OrganizationDto>(HttpMethodType.Post, $"{Root}/organizations", request);
         }
 
         public Task DeleteOrganization(int organizationId)
         {
-            return _client.Send(HttpMethodType.DELETE, $"{Root}/organizations/{organizationId}");
+            return _client.Send(HttpMethodType.Delete, $"{Root}/organizations/{organizationId}");
         }
 
         public Task<List<OrganizationDetailsDto>> GetAllOrganizations()
         {
-            return _client.Send<List<OrganizationDetailsDto>>(HttpMethodType.GET, $"{Root}/organizations");
+            return _client.Send<List<OrganizationDetailsDto>>(HttpMethodType.Get, $"{Root}/organizations");
         }
 
         public Task<LicenseDto> GetLicenseInfo()
         {
-            return _client.Send<LicenseDto>(HttpMethodType.GET, $"{Root}/license");
+            return _client.Send<LicenseDto>(HttpMethodType.Get, $"{Root}/license");
         }
 
         public Task<SetupOptionsDto> GetSetupOptions()
         {
             // The bare Root path addresses the setup options themselves. This GET reads them and
             // UpdateSetupOptions writes them to the same path.
-            return _client.Send<SetupOptionsDto>(HttpMethodType.GET, Root);
+            return _client.Send<SetupOptionsDto>(HttpMethodType.Get, Root);
         }
 
         public Task UpdateOrganization(int organizationId, OrganizationDto request)
         {
-            return _client.Send(HttpMethodType.PUT, $"{Root}/organizations/{organizationId}", request);
+            return _client.Send(HttpMethodType.Put, $"{Root}/organizations/{organizationId}", request);
         }
 
         public Task UpdateSetupOptions(SetupOptionsPatchDto request)
         {
-            return _client.Send(HttpMethodType.PUT, Root, request);
+            return _client.Send(HttpMethodType.Put, Root, request);
         }
 
         public Task<List<CredibilityProfileDetailsDto>> GetCredibilityProfileDetailsList()
         {
-            return _client.Send<List<CredibilityProfileDetailsDto>>(HttpMethodType.GET, $"{Root}/credibility-profiles");
+            return _client.Send<List<CredibilityProfileDetailsDto>>(HttpMethodType.Get, $"{Root}/credibility-profiles");
         }
 
         public Task<CredibilityProfileDetailsDto> CreateCredibilityProfile(CredibilityProfileDetailsDto request)
         {
-            return _client.Send<CredibilityProfileDetailsDto>(HttpMethodType.POST, $"{Root}/credibility-profiles", request);
+            return _client.Send<CredibilityProfileDetailsDto>(HttpMethodType.Post, $"{Root}/credibility-profiles", request);
         }
 
         public Task UpdateCredibilityProfile(int credibilityProfileId, CredibilityProfileDetailsDto request)
         {
-            return _client.Send(HttpMethodType.PUT, $"{Root}/credibility-profiles/{credibilityProfileId}", request);
+            return _client.Send(HttpMethodType.Put, $"{Root}/credibility-profiles/{credibilityProfileId}", request);
         }
 
         public Task DeleteCredibilityProfile(int credibilityProfileId)
         {
-            return _client.Send(HttpMethodType.DELETE, $"{Root}/credibility-profiles/{credibilityProfileId}");
+            return _client.Send(HttpMethodType.Delete, $"{Root}/credibility-profiles/{credibilityProfileId}");
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
         /// </summary>
         public Task<string> UpdateCompanyLogo(string fileName, Stream stream)
         {
-            return _client.Send<string>(HttpMethodType.PUT, $"{Root}/logo", request =>
+            return _client.Send<string>(HttpMethodType.Put, $"{Root}/logo", request =>
             {
                 // StreamContent reads the caller's stream only when the request is sent. The
                 // stream must stay open and positioned at the logo's first byte until the returned
@@ -108,12 +108,12 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
 
         public Task DeleteCompanyLogo()
         {
-            return _client.Send<string>(HttpMethodType.DELETE, $"{Root}/logo");
+            return _client.Send<string>(HttpMethodType.Delete, $"{Root}/logo");
         }
 
         public Task SendTestEmail(TestEmailRequestDto request)
         {
-            return _client.Send(HttpMethodType.POST, $"{Root}/email-test", request);
+            return _client.Send(HttpMethodType.Post, $"{Root}/email-test", request);
         }
 
         /// <summary>
@@ -123,27 +123,27 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
         {
             // The flag is always added to the query, whether it is true or false.
             var query = QueryBuilder.Create().Add("includeInstaller", includeInstaller);
-            return _client.Send<App.Fusion.Dto.Setup.ClientLatestVersions.ClientReleaseVersionDto>(HttpMethodType.GET, $"{Root}/client-latest-version?{query.Build()}");
+            return _client.Send<App.Fusion.Dto.Setup.ClientLatestVersions.ClientReleaseVersionDto>(HttpMethodType.Get, $"{Root}/client-latest-version?{query.Build()}");
         }
 
         public Task<List<IpWhitelistRecordDto>> GetIpWhitelist()
         {
-            return _client.Send<List<IpWhitelistRecordDto>>(HttpMethodType.GET, $"{Root}/ip-whitelist");
+            return _client.Send<List<IpWhitelistRecordDto>>(HttpMethodType.Get, $"{Root}/ip-whitelist");
         }
 
         public Task<IpWhitelistRecordDto> CreateIpWhitelistRecord(IpWhitelistRecordUpdateDto request)
         {
-            return _client.Send<IpWhitelistRecordDto>(HttpMethodType.POST, $"{Root}/ip-whitelist", request);
+            return _client.Send<IpWhitelistRecordDto>(HttpMethodType.Post, $"{Root}/ip-whitelist", request);
         }
 
         public Task UpdateIpWhitelistRecord(int ipWhitelistRecordId, IpWhitelistRecordUpdateDto request)
         {
-            return _client.Send(HttpMethodType.POST, $"{Root}/ip-whitelist/{ipWhitelistRecordId}", request);
+            return _client.Send(HttpMethodType.Post, $"{Root}/ip-whitelist/{ipWhitelistRecordId}", request);
         }
 
         public Task DeleteIpWhitelistRecord(int ipWhitelistRecordId)
         {
-            return _client.Send(HttpMethodType.POST, $"{Root}/ip-whitelist/{ipWhitelistRecordId}");
+            return _client.Send(HttpMethodType.Post, $"{Root}/ip-whitelist/{ipWhitelistRecordId}");
         }
 
         /// <summary>
@@ -152,12 +152,12 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
         /// </summary>
         public Task<List<CalendarInfoDto>> GetSystemCalendars()
         {
-            return _client.Send<List<CalendarInfoDto>>(HttpMethodType.GET, $"{Root}/calendars");
+            return _client.Send<List<CalendarInfoDto>>(HttpMethodType.Get, $"{Root}/calendars");
         }
 
         public Task<CalendarDetailsDto> CreateSystemCalendar(SystemCalendarPostDto request)
         {
-            return _client.Send<CalendarDetailsDto>(HttpMethodType.POST, $"{Root}/calendars", request);
+            return _client.Send<CalendarDetailsDto>(HttpMethodType.Post, $"{Root}/calendars", request);
         }
     }
 }

@@ -32,22 +32,22 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
 
         public Task<UserProfileDto> GetMyProfile()
         {
-            return _client.Send<UserProfileDto>(HttpMethodType.GET, $"{Root}/me");
+            return _client.Send<UserProfileDto>(HttpMethodType.Get, $"{Root}/me");
         }
 
         public Task<UserInfoDto> GetUserInfo(int userId)
         {
-            return _client.Send<UserInfoDto>(HttpMethodType.GET, $"{Root}/{userId}");
+            return _client.Send<UserInfoDto>(HttpMethodType.Get, $"{Root}/{userId}");
         }
 
         public Task UpdateMyProfile(UserProfilePatchDto userProfilePatch)
         {
-            return _client.Send<UserDto>(HttpMethodType.PATCH, $"{Root}/me", userProfilePatch);
+            return _client.Send<UserDto>(HttpMethodType.Patch, $"{Root}/me", userProfilePatch);
         }
 
         public Task ChangeMyPassword(ChangeMyPasswordRequestDto request)
         {
-            return _client.Send<UserDto>(HttpMethodType.POST, $"{Root}/me/change-password", request);
+            return _client.Send<UserDto>(HttpMethodType.Post, $"{Root}/me/change-password", request);
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
             .Add("sorts", sorts)
             .Add("assignmentStart", assignmentStart);
 
-            return _client.Send<PagedResultDto<UserDetailsDto>>(HttpMethodType.GET, $"{Root}?{query.Build()}");
+            return _client.Send<PagedResultDto<UserDetailsDto>>(HttpMethodType.Get, $"{Root}?{query.Build()}");
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
                 .Add("excludeBuiltInGroups", excludeBuiltInGroups)
                 .Add("groupIds", groupIds);
 
-            return _client.Send<PagedResultDto<UserGroupDto>>(HttpMethodType.GET,
+            return _client.Send<PagedResultDto<UserGroupDto>>(HttpMethodType.Get,
                 $"{Root}?{query.Build()}");
         }
 
@@ -102,7 +102,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
         {
             string path = $"{Root}/me/profile-image";
 
-            return _client.Send<string>(HttpMethodType.PUT, path, request =>
+            return _client.Send<string>(HttpMethodType.Put, path, request =>
             {
                 request.Content = new MultipartFormDataContent
                 {
@@ -126,17 +126,17 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
         {
             string path = $"{Root}/me/profile-image";
 
-            return _client.Send(HttpMethodType.DELETE, path);
+            return _client.Send(HttpMethodType.Delete, path);
         }
 
         public Task SendEmailConfirmation()
         {
-            return _client.Send(HttpMethodType.POST, $"{Root}/me/send-email-confirmation");
+            return _client.Send(HttpMethodType.Post, $"{Root}/me/send-email-confirmation");
         }
 
         public Task ConfirmEmail(ConfirmEmailRequestDto request)
         {
-            return _client.Send(HttpMethodType.POST, $"{Root}/me/confirm-email", request);
+            return _client.Send(HttpMethodType.Post, $"{Root}/me/confirm-email", request);
         }
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
         /// </summary>
         public Task<UserInvitationInfoDto> GetInvitationInfo(string inviteToken)
         {
-            return _client.Send<UserInvitationInfoDto>(HttpMethodType.GET, $"{Root}/me/invitation/{inviteToken}");
+            return _client.Send<UserInvitationInfoDto>(HttpMethodType.Get, $"{Root}/me/invitation/{inviteToken}");
         }
 
         /// <summary>
@@ -154,12 +154,12 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
         /// </summary>
         public Task AcceptInvitation([Required] UserInvitationAcceptDto request)
         {
-            return _client.Send(HttpMethodType.POST, $"{Root}/me/invitation", request);
+            return _client.Send(HttpMethodType.Post, $"{Root}/me/invitation", request);
         }
 
         public Task<UserNotificationSettingsDto> GetMyNotificationSettings()
         {
-            return _client.Send<UserNotificationSettingsDto>(HttpMethodType.GET, $"{Root}/me/notification-settings/");
+            return _client.Send<UserNotificationSettingsDto>(HttpMethodType.Get, $"{Root}/me/notification-settings/");
         }
 
         /// <summary>
@@ -167,7 +167,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
         /// </summary>
         public Task UpdateMyNotificationSettings([Required] UserNotificationSettingsDto request)
         {
-            return _client.Send(HttpMethodType.PUT, $"{Root}/me/notification-settings", request);
+            return _client.Send(HttpMethodType.Put, $"{Root}/me/notification-settings", request);
         }
     }
 }

@@ -29,31 +29,31 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Views
 
         public Task<List<CustomViewDto>> GetViews()
         {
-            return _client.Send<List<CustomViewDto>>(HttpMethodType.GET, Root);
+            return _client.Send<List<CustomViewDto>>(HttpMethodType.Get, Root);
         }
 
         public Task<CustomViewDto> CreateView(CustomViewDto request)
         {
-            return _client.Send<CustomViewDto>(HttpMethodType.POST, Root, request);
+            return _client.Send<CustomViewDto>(HttpMethodType.Post, Root, request);
         }
 
         public Task<CustomViewDto> GetViewInfo(int viewId)
         {
             // Item routes take the form "api/v1/custom-views/{id}", for example
             // "api/v1/custom-views/42".
-            return _client.Send<CustomViewDto>(HttpMethodType.GET, string.Format("{0}/{1}", Root, viewId));
+            return _client.Send<CustomViewDto>(HttpMethodType.Get, string.Format("{0}/{1}", Root, viewId));
         }
 
         public Task UpdateViewInfo(int viewId, CustomViewPatchDto request)
         {
             // The reply is typed as UserDto, but the returned Task carries no result, so callers
             // never see that value.
-            return _client.Send<UserDto>(HttpMethodType.PATCH, string.Format("{0}/{1}", Root, viewId), request);
+            return _client.Send<UserDto>(HttpMethodType.Patch, string.Format("{0}/{1}", Root, viewId), request);
         }
 
         public Task DeleteView(int viewId)
         {
-            return _client.Send(HttpMethodType.DELETE, string.Format("{0}/{1}", Root, viewId));
+            return _client.Send(HttpMethodType.Delete, string.Format("{0}/{1}", Root, viewId));
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Views
         /// </summary>
         public Task<BulkUpdateResultDto> DeleteViews(List<int> viewIds)
         {
-            return _client.Send<BulkUpdateResultDto>(HttpMethodType.DELETE, Root, viewIds);
+            return _client.Send<BulkUpdateResultDto>(HttpMethodType.Delete, Root, viewIds);
         }
 
         /// <summary>
@@ -70,39 +70,39 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Views
         /// </summary>
         public Task<List<CustomViewOrderEntryDto>> SetViewOrder(List<CustomViewOrderEntryDto> request)
         {
-            return _client.Send<List<CustomViewOrderEntryDto>>(HttpMethodType.POST, Root + "/order", request);
+            return _client.Send<List<CustomViewOrderEntryDto>>(HttpMethodType.Post, Root + "/order", request);
         }
 
         public Task<TaskViewSettingsDto> GetTaskViewSettings(int viewId)
         {
             // The settings routes put the view id after the settings kind, for example
             // ".../task-view-settings/42", not under "{Root}/{id}".
-            return _client.Send<TaskViewSettingsDto>(HttpMethodType.GET, string.Format("{0}/task-view-settings/{1}", Root, viewId));
+            return _client.Send<TaskViewSettingsDto>(HttpMethodType.Get, string.Format("{0}/task-view-settings/{1}", Root, viewId));
         }
 
         public Task UpdateTaskViewSettings(int viewId, TaskViewSettingsDto request)
         {
-            return _client.Send(HttpMethodType.PUT, string.Format("{0}/task-view-settings/{1}", Root, viewId), request);
+            return _client.Send(HttpMethodType.Put, string.Format("{0}/task-view-settings/{1}", Root, viewId), request);
         }
 
         public Task<ProjectViewSettingsDto> GetProjectViewSettings(int viewId)
         {
-            return _client.Send<ProjectViewSettingsDto>(HttpMethodType.GET, string.Format("{0}/project-view-settings/{1}", Root, viewId));
+            return _client.Send<ProjectViewSettingsDto>(HttpMethodType.Get, string.Format("{0}/project-view-settings/{1}", Root, viewId));
         }
 
         public Task UpdateProjectViewSettings(int viewId, ProjectViewSettingsDto request)
         {
-            return _client.Send(HttpMethodType.PUT, string.Format("{0}/project-view-settings/{1}", Root, viewId), request);
+            return _client.Send(HttpMethodType.Put, string.Format("{0}/project-view-settings/{1}", Root, viewId), request);
         }
 
         public Task<EndpointViewSettingsDto> GetEndpointViewSettings(int viewId)
         {
-            return _client.Send<EndpointViewSettingsDto>(HttpMethodType.GET, string.Format("{0}/endpoint-view-settings/{1}", Root, viewId));
+            return _client.Send<EndpointViewSettingsDto>(HttpMethodType.Get, string.Format("{0}/endpoint-view-settings/{1}", Root, viewId));
         }
 
         public Task UpdateEndpointViewSettings(int viewId, EndpointViewSettingsDto request)
         {
-            return _client.Send(HttpMethodType.PUT, string.Format("{0}/endpoint-view-settings/{1}", Root, viewId), request);
+            return _client.Send(HttpMethodType.Put, string.Format("{0}/endpoint-view-settings/{1}", Root, viewId), request);
         }
 
         /// <summary>
@@ -111,17 +111,17 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Views
         /// </summary>
         public Task<List<CustomViewGroupDto>> GetViewGroups()
         {
-            return _client.Send<List<CustomViewGroupDto>>(HttpMethodType.GET, Root + "/groups");
+            return _client.Send<List<CustomViewGroupDto>>(HttpMethodType.Get, Root + "/groups");
         }
 
         public Task<CustomViewGroupDto> CreateViewGroup(CustomViewGroupDto request)
         {
-            return _client.Send<CustomViewGroupDto>(HttpMethodType.POST, Root + "/groups", request);
+            return _client.Send<CustomViewGroupDto>(HttpMethodType.Post, Root + "/groups", request);
         }
 
         public Task<List<CustomViewOrderEntryDto>> SetViewGroupOrder(List<CustomViewOrderEntryDto> request)
         {
-            return _client.Send<List<CustomViewOrderEntryDto>>(HttpMethodType.POST, Root + "/groups/order", request);
+            return _client.Send<List<CustomViewOrderEntryDto>>(HttpMethodType.Post, Root + "/groups/order", request);
         }
 
         /// <summary>
@@ -129,12 +129,12 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Views
         /// </summary>
         public Task UpdateViewGroup(CustomViewGroupPatchDto request, int viewGroupId)
         {
-            return _client.Send(HttpMethodType.PATCH, string.Format("{0}/groups/{1}", Root, viewGroupId), request);
+            return _client.Send(HttpMethodType.Patch, string.Format("{0}/groups/{1}", Root, viewGroupId), request);
         }
 
         public Task DeleteViewGroup(int viewGroupId)
         {
-            return _client.Send(HttpMethodType.DELETE, string.Format("{0}/groups/{1}", Root, viewGroupId));
+            return _client.Send(HttpMethodType.Delete, string.Format("{0}/groups/{1}", Root, viewGroupId));
         }
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Views
         {
             var queryBuilder = QueryBuilder.Create()
                 .Add("viewIds", viewIds);
-            return _client.Send<BulkUpdateResultDto>(HttpMethodType.POST, Root + "/bulk-update?" + queryBuilder.Build(), request);
+            return _client.Send<BulkUpdateResultDto>(HttpMethodType.Post, Root + "/bulk-update?" + queryBuilder.Build(), request);
         }
 
         /// <summary>
@@ -154,47 +154,47 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Views
         /// </summary>
         public Task<TaskFiltersDto> ValidateTaskFilters(TaskFiltersDto request)
         {
-            return _client.Send<TaskFiltersDto>(HttpMethodType.POST, Root + "/validate-task-filters", request);
+            return _client.Send<TaskFiltersDto>(HttpMethodType.Post, Root + "/validate-task-filters", request);
         }
 
         public Task<ProjectFiltersDto> ValidateProjectFilters(ProjectFiltersDto request)
         {
-            return _client.Send<ProjectFiltersDto>(HttpMethodType.POST, Root + "/validate-project-filters", request);
+            return _client.Send<ProjectFiltersDto>(HttpMethodType.Post, Root + "/validate-project-filters", request);
         }
 
         public Task<EndpointFiltersDto> ValidateEndpointFilters(EndpointFiltersDto request)
         {
-            return _client.Send<EndpointFiltersDto>(HttpMethodType.POST, Root + "/validate-endpoint-filters", request);
+            return _client.Send<EndpointFiltersDto>(HttpMethodType.Post, Root + "/validate-endpoint-filters", request);
         }
 
         public Task<UserLoadFiltersDto> ValidateUserLoadFilters(UserLoadFiltersDto request)
         {
-            return _client.Send<UserLoadFiltersDto>(HttpMethodType.POST, Root + "/validate-user-load-filters", request);
+            return _client.Send<UserLoadFiltersDto>(HttpMethodType.Post, Root + "/validate-user-load-filters", request);
         }
 
         public Task<ResourceFiltersDto> ValidateResourceFilters(ResourceFiltersDto request)
         {
-            return _client.Send<ResourceFiltersDto>(HttpMethodType.POST, Root + "/validate-resource-filters", request);
+            return _client.Send<ResourceFiltersDto>(HttpMethodType.Post, Root + "/validate-resource-filters", request);
         }
 
         public Task<UserLoadViewSettingsDto> GetUserLoadViewSettings(int viewId)
         {
-            return _client.Send<UserLoadViewSettingsDto>(HttpMethodType.GET, string.Format("{0}/userload-view-settings/{1}", Root, viewId));
+            return _client.Send<UserLoadViewSettingsDto>(HttpMethodType.Get, string.Format("{0}/userload-view-settings/{1}", Root, viewId));
         }
 
         public Task UpdateUserLoadViewSettings(int viewId, UserLoadViewSettingsDto request)
         {
-            return _client.Send(HttpMethodType.PUT, string.Format("{0}/userload-view-settings/{1}", Root, viewId), request);
+            return _client.Send(HttpMethodType.Put, string.Format("{0}/userload-view-settings/{1}", Root, viewId), request);
         }
 
         public Task<ResourceViewSettingsDto> GetResourceViewSettings(int viewId)
         {
-            return _client.Send<ResourceViewSettingsDto>(HttpMethodType.GET, string.Format("{0}/resource-view-settings/{1}", Root, viewId));
+            return _client.Send<ResourceViewSettingsDto>(HttpMethodType.Get, string.Format("{0}/resource-view-settings/{1}", Root, viewId));
         }
 
         public Task UpdateResourceViewSettings(int viewId, ResourceViewSettingsDto request)
         {
-            return _client.Send(HttpMethodType.PUT, string.Format("{0}/resource-view-settings/{1}", Root, viewId), request);
+            return _client.Send(HttpMethodType.Put, string.Format("{0}/resource-view-settings/{1}", Root, viewId), request);
         }
     }
 }

@@ -63,17 +63,17 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.User
                 .Add("sort", sort)
                 .Add("dataFields", dataFields);
 
-            return _client.Send<PagedResultDto<UserAdminProfileDto>>(HttpMethodType.GET, $"{Root}?{query.Build()}");
+            return _client.Send<PagedResultDto<UserAdminProfileDto>>(HttpMethodType.Get, $"{Root}?{query.Build()}");
         }
 
         public Task<UserAdminProfileDto> GetUserProfile(int userId)
         {
-            return _client.Send<UserAdminProfileDto>(HttpMethodType.GET, $"{Root}/{userId}");
+            return _client.Send<UserAdminProfileDto>(HttpMethodType.Get, $"{Root}/{userId}");
         }
 
         public Task ChangeUserPassword(int userId, ChangeUserPasswordRequestDto request)
         {
-            return _client.Send(HttpMethodType.PUT, $"{Root}/{userId}/password", request);
+            return _client.Send(HttpMethodType.Put, $"{Root}/{userId}/password", request);
         }
 
         /// <summary>
@@ -82,22 +82,22 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.User
         /// </summary>
         public Task<string> CreateNewPassword()
         {
-            return _client.Send<string>(HttpMethodType.POST, $"{Root}/new-password");
+            return _client.Send<string>(HttpMethodType.Post, $"{Root}/new-password");
         }
 
         public Task<UserAdminProfileDto> CreateUser(UserProfileAdminPostDto request)
         {
-            return _client.Send<UserAdminProfileDto>(HttpMethodType.POST, Root, request);
+            return _client.Send<UserAdminProfileDto>(HttpMethodType.Post, Root, request);
         }
 
         public Task DeleteUser(int userId)
         {
-            return _client.Send(HttpMethodType.DELETE, $"{Root}/{userId}");
+            return _client.Send(HttpMethodType.Delete, $"{Root}/{userId}");
         }
 
         public Task<UserAdminProfileDto> UpdateUserProfile(int userId, UserProfileAdminPatchDto request)
         {
-            return _client.Send<UserAdminProfileDto>(HttpMethodType.PATCH, $"{Root}/{userId}", request);
+            return _client.Send<UserAdminProfileDto>(HttpMethodType.Patch, $"{Root}/{userId}", request);
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.User
         /// </summary>
         public Task DeactivateClientLicense(int userId)
         {
-            return _client.Send(HttpMethodType.DELETE, $"{Root}/{userId}/client-app-license-activation");
+            return _client.Send(HttpMethodType.Delete, $"{Root}/{userId}/client-app-license-activation");
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.User
                 .Add("accountStatus", accountStatus)
                 ;
 
-            return _client.Send<PagedResultDto<string>>(HttpMethodType.GET, $"{Root}/departments?{query.Build()}");
+            return _client.Send<PagedResultDto<string>>(HttpMethodType.Get, $"{Root}/departments?{query.Build()}");
         }
 
 
@@ -151,7 +151,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.User
                 .Add("accountStatus", accountStatus)
                 ;
 
-            return _client.Send<PagedResultDto<string>>(HttpMethodType.GET, $"{Root}/roles?{query.Build()}");
+            return _client.Send<PagedResultDto<string>>(HttpMethodType.Get, $"{Root}/roles?{query.Build()}");
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.User
                 .Add("userIds", userIds)
                 ;
 
-            return _client.Send<JobTokenResultDto>(HttpMethodType.POST, $"{Root}/bulk-update?{query.Build()}", request);
+            return _client.Send<JobTokenResultDto>(HttpMethodType.Post, $"{Root}/bulk-update?{query.Build()}", request);
         }
 
         /// <summary>
@@ -173,12 +173,12 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.User
         /// </summary>
         public Task<JobTokenResultDto> InviteUsers(UserProfileAdminInviteDto request)
         {
-            return _client.Send<JobTokenResultDto>(HttpMethodType.POST, $"{Root}/invite", request);
+            return _client.Send<JobTokenResultDto>(HttpMethodType.Post, $"{Root}/invite", request);
         }
 
         public Task ResendUserInvite(int userId)
         {
-            return _client.Send(HttpMethodType.POST, $"{Root}/{userId}/resend-invite");
+            return _client.Send(HttpMethodType.Post, $"{Root}/{userId}/resend-invite");
         }
 
         /// <summary>
@@ -191,7 +191,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.User
                 .Add("userIds", userIds)
                 ;
 
-            return _client.Send(HttpMethodType.DELETE, $"{Root}/bulk-delete?{query.Build()}");
+            return _client.Send(HttpMethodType.Delete, $"{Root}/bulk-delete?{query.Build()}");
         }
     }
 }
