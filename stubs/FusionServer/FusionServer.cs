@@ -1,0 +1,271 @@
+// Stand-in for the Fusion back-end server, which cannot be had here. It is not the real server:
+// a plain in-memory JSON document store read from a data file, with the session routes that the
+// client needs (password and API key login, token refresh, logout) and bearer tokens that expire.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+using System.Threading.Tasks;
+
+namespace MiroTro.Stubs
+{
+    public class FusionServer : IDisposable
+    {
+        private const string SessionRoute = "api/v1/session";
+
+        private readonly HttpListener _listener = new HttpListener();
+        private readonly JsonArray _userList;
+        private readonly HashSet<string> _apiKeys;
+        private readonly Dictionary<string, JsonNode> _documents;
+        private readonly TimeSpan _tokenLifetime;
+        private readonly Action<string> _log;
+        private readonly Dictionary<string, DateTime> _accessTokens = new Dictionary<string, DateTime>();
+        private readonly Dictionary<string, string> _refreshTokens = new Dictionary<string, string>();
+        private readonly object _lock = new object();
+
+        public FusionServer(string url, string dataFile, TimeSpan tokenLifetime, Action<string> log = null)
+        {
+            var data = JsonNode.Parse(File.ReadAllText(dataFile)).AsObject();
+            _userList = data["users"]?.AsArray() ?? new JsonArray();
+            _apiKeys = new HashSet<string>((data["apiKeys"]?.AsArray() ?? new JsonArray()).Select(k => k.GetValue<string>()));
+            _documents = (data["documents"]?.AsObject() ?? new JsonObject())
+                .ToDictionary(d => Normalize(d.Key), d => d.Value?.DeepClone());
+            _tokenLifetime = tokenLifetime;
+            _log = log ?? (_ => { });
+            Url = url;
+            _listener.Prefixes.Add(url);
+        }
+
+        public string Url { get; }
+
+        public void Start()
+        {
+            _listener.Start();
+            Task.Run(async () =>
+            {
+                while (_listener.IsListening)
+                {
+                    HttpListenerContext context;
+                    try
+                    {
+                        context = await _listener.GetContextAsync();
+                    }
+                    catch (Exception) when (!_listener.IsListening)
+                    {
+                        return;
+                    }
+                    _ = Task.Run(() => Handle(context));
+                }
+            });
+        }
+
+        public void Dispose() => _listener.Close();
+
+        private void Handle(HttpListenerContext context)
+        {
+            var request = context.Request;
+            var path = Normalize(request.Url.AbsolutePath);
+            string body;
+            using (var reader = new StreamReader(request.InputStream, Encoding.UTF8))
+                body = reader.ReadToEnd();
+
+            int status;
+            string content = null, contentType = "application/json";
+            try
+            {
+                lock (_lock)
+                {
+                    (status, content) = Route(request.HttpMethod, path, request.Headers["Authorization"], string.IsNullOrWhiteSpace(body) ? null : JsonNode.Parse(body));
+                    if (status == 200 && content != null && request.HttpMethod == "GET" && (request.AcceptTypes ?? new string[0]).Any(a => a.StartsWith("text/csv")))
+                    {
+                        content = ToCsv(JsonNode.Parse(content));
+                        contentType = "text/csv";
+                    }
+                }
+            }
+            catch (JsonException e)
+            {
+                (status, content) = Error(400, e.Message);
+            }
+
+            _log($"{request.HttpMethod} /{path} {status}");
+            var response = context.Response;
+            response.StatusCode = status;
+            if (content != null)
+            {
+                var bytes = Encoding.UTF8.GetBytes(content);
+                response.ContentType = contentType;
+                response.ContentLength64 = bytes.Length;
+                response.OutputStream.Write(bytes, 0, bytes.Length);
+            }
+            response.Close();
+        }
+
+        private (int, string) Route(string method, string path, string authorization, JsonNode body)
+        {
+            var token = authorization != null && authorization.StartsWith("Bearer ") ? authorization.Substring(7) : null;
+
+            if (method == "GET" && path == "api/v1/available")
+                return (200, "true");
+            if (method == "POST" && path == SessionRoute)
+            {
+                var name = body?["username"]?.ToString();
+                var password = body?["password"]?.ToString();
+                var known = _userList.Any(u => (Same(u["userName"], name) || Same(u["emailAddress"], name)) && u["password"]?.ToString() == password);
+                return known ? NewTokens() : LoginFailed(2, "Invalid user name, email address or password.");
+            }
+            if (method == "POST" && path == SessionRoute + "/api-key")
+            {
+                var apiKey = body?["apiKey"]?.ToString();
+                return apiKey != null && _apiKeys.Contains(apiKey) ? NewTokens() : LoginFailed(15, "The API key was not found or has expired.");
+            }
+            if (method == "POST" && path == SessionRoute + "/refresh")
+            {
+                var refreshToken = body?["refreshToken"]?.ToString();
+                if (refreshToken == null || !_refreshTokens.TryGetValue(refreshToken, out var oldToken))
+                    return Error(401, "The refresh token is not known.");
+                _refreshTokens.Remove(refreshToken);
+                _accessTokens.Remove(oldToken);
+                return NewTokens();
+            }
+            if (method == "DELETE" && path == SessionRoute)
+            {
+                if (token != null)
+                {
+                    _accessTokens.Remove(token);
+                    foreach (var refresh in _refreshTokens.Where(r => r.Value == token).Select(r => r.Key).ToList())
+                        _refreshTokens.Remove(refresh);
+                }
+                return (200, null);
+            }
+
+            if (token == null || !_accessTokens.TryGetValue(token, out var expires) || expires <= DateTime.UtcNow)
+                return Error(401, "The request is not authorised: sign in again.");
+
+            return Store(method, path, body);
+        }
+
+        private (int, string) Store(string method, string path, JsonNode body)
+        {
+            var slash = path.LastIndexOf('/');
+            var collection = slash < 0 ? null : path.Substring(0, slash);
+            var idOrKey = slash < 0 ? null : path.Substring(slash + 1);
+            _documents.TryGetValue(path, out var document);
+            var list = document == null && collection != null && _documents.TryGetValue(collection, out var parent) ? Items(parent) : null;
+            var item = list?.FirstOrDefault(i => Same(i?["id"], idOrKey) || Same(i?["key"], idOrKey));
+            var found = document ?? item;
+
+            switch (method)
+            {
+                case "GET":
+                    return found == null ? Error(404, $"Nothing is stored at /{path}.") : (200, found.ToJsonString());
+                case "POST":
+                    if (body == null)
+                        return (200, null);
+                    var items = document == null ? null : Items(document);
+                    if (items != null)
+                    {
+                        body["id"] = items.Select(i => i?["id"]?.GetValue<int>() ?? 0).DefaultIfEmpty(0).Max() + 1;
+                        items.Add(body.DeepClone());
+                        if (document is JsonObject paged && paged["totalCount"] != null)
+                            paged["totalCount"] = items.Count;
+                        return (200, body.ToJsonString());
+                    }
+                    return Merge(path, found, body);
+                case "PATCH":
+                    return found == null ? Error(404, $"Nothing is stored at /{path}.") : Merge(path, found, body);
+                case "PUT":
+                    if (item != null)
+                        list[list.IndexOf(item)] = body?.DeepClone();
+                    else
+                        _documents[path] = body?.DeepClone();
+                    return (200, body?.ToJsonString());
+                case "DELETE":
+                    if (item != null)
+                        list.Remove(item);
+                    else
+                        _documents.Remove(path);
+                    return (200, null);
+                default:
+                    return Error(405, $"{method} is not served.");
+            }
+        }
+
+        private (int, string) Merge(string path, JsonNode target, JsonNode body)
+        {
+            if (target is not JsonObject targetObject || body is not JsonObject bodyObject)
+            {
+                _documents[path] = body?.DeepClone();
+                return (200, body?.ToJsonString());
+            }
+            foreach (var property in bodyObject)
+                targetObject[property.Key] = property.Value?.DeepClone();
+            return (200, targetObject.ToJsonString());
+        }
+
+        private (int, string) NewTokens()
+        {
+            var now = DateTime.UtcNow;
+            var token = Guid.NewGuid().ToString("N");
+            var refreshToken = Guid.NewGuid().ToString("N");
+            _accessTokens[token] = now + _tokenLifetime;
+            _refreshTokens[refreshToken] = token;
+            var result = new JsonObject
+            {
+                ["accessToken"] = new JsonObject
+                {
+                    ["tokenType"] = "Bearer",
+                    ["token"] = token,
+                    ["expireInSeconds"] = (int)_tokenLifetime.TotalSeconds,
+                    ["createdDateTimeUtc"] = now,
+                    ["expireInDateTimeUtc"] = now + _tokenLifetime,
+                },
+                ["refreshToken"] = refreshToken,
+            };
+            return (200, result.ToJsonString());
+        }
+
+        private static (int, string) LoginFailed(int loginStatus, string message)
+            => (470, new JsonObject { ["loginStatus"] = loginStatus, ["message"] = message }.ToJsonString());
+
+        private static (int, string) Error(int status, string message)
+            => (status, new JsonObject { ["message"] = message }.ToJsonString());
+
+        private static JsonArray Items(JsonNode node)
+            => node as JsonArray ?? (node is JsonObject paged ? paged["items"] as JsonArray : null);
+
+        private static bool Same(JsonNode node, string text)
+            => node != null && text != null && string.Equals(node.ToString(), text, StringComparison.OrdinalIgnoreCase);
+
+        private static string Normalize(string path) => Uri.UnescapeDataString(path).Trim('/');
+
+        /// <summary>
+        /// One row per item of a list, one row for a single object; the header is the property names
+        /// in the order they first appear.
+        /// </summary>
+        private static string ToCsv(JsonNode node)
+        {
+            var rows = (Items(node)?.ToList() ?? new List<JsonNode> { node })
+                .Select(r => r as JsonObject ?? new JsonObject { ["value"] = r?.DeepClone() }).ToList();
+            var header = rows.SelectMany(r => r.Select(p => p.Key)).Distinct().ToList();
+            var csv = new StringBuilder();
+            csv.Append(string.Join(",", header.Select(Quote))).Append("\r\n");
+            foreach (var row in rows)
+            {
+                csv.Append(string.Join(",", header.Select(name =>
+                {
+                    var value = row[name];
+                    return Quote(value is JsonValue ? value.ToString() : value?.ToJsonString() ?? "");
+                }))).Append("\r\n");
+            }
+            return csv.ToString();
+        }
+
+        private static string Quote(string value)
+            => value.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0 ? value : $"\"{value.Replace("\"", "\"\"")}\"";
+    }
+}
