@@ -126,8 +126,10 @@ namespace MiroTro.Stubs
             if (method == "POST" && path == SessionRoute + "/refresh")
             {
                 var refreshToken = body?["refreshToken"]?.ToString();
+                // No body: the client sends the refresh inside its refresh lock, and it retries a 401
+                // only when the reply has a body, which would wait on that lock for ever.
                 if (refreshToken == null || !_refreshTokens.TryGetValue(refreshToken, out var oldToken))
-                    return Error(401, "The refresh token is not known.");
+                    return (401, null);
                 _refreshTokens.Remove(refreshToken);
                 _accessTokens.Remove(oldToken);
                 return NewTokens();
