@@ -1,6 +1,7 @@
 // Stand-in for the Fusion back-end server, which cannot be had here. It is not the real server:
 // a plain in-memory JSON document store read from a data file, with the session routes that the
 // client needs (password and API key login, token refresh, logout) and bearer tokens that expire.
+// Files: uploads in multipart form data and downloads of the files kept or seeded at a path.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -10,6 +11,9 @@ using System.Text;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
+using Microsoft.AspNetCore.StaticFiles;
+using Microsoft.AspNetCore.WebUtilities;
+using Microsoft.Net.Http.Headers;
 
 namespace MiroTro.Stubs
 {
@@ -21,6 +25,7 @@ namespace MiroTro.Stubs
         private readonly JsonArray _userList;
         private readonly HashSet<string> _apiKeys;
         private readonly Dictionary<string, JsonNode> _documents;
+        private readonly Dictionary<string, StoredFile> _files;
         private readonly TimeSpan _tokenLifetime;
         private readonly Action<string> _log;
         private readonly Dictionary<string, DateTime> _accessTokens = new Dictionary<string, DateTime>();
@@ -34,6 +39,14 @@ namespace MiroTro.Stubs
             _apiKeys = new HashSet<string>((data["apiKeys"]?.AsArray() ?? new JsonArray()).Select(k => k.GetValue<string>()));
             _documents = (data["documents"]?.AsObject() ?? new JsonObject())
                 .ToDictionary(d => Normalize(d.Key), d => d.Value?.DeepClone());
+            // "files" maps a route path to a file beside the data file.
+            var folder = Path.GetDirectoryName(Path.GetFullPath(dataFile));
+            _files = (data["files"]?.AsObject() ?? new JsonObject()).ToDictionary(f => Normalize(f.Key), f =>
+            {
+                var name = f.Value.GetValue<string>();
+                var known = new FileExtensionContentTypeProvider().TryGetContentType(name, out var contentType);
+                return new StoredFile(name, known ? contentType : "application/octet-stream", File.ReadAllBytes(Path.Combine(folder, name)));
+            });
             _tokenLifetime = tokenLifetime;
             _log = log ?? (_ => { });
             Url = url;
@@ -58,29 +71,41 @@ namespace MiroTro.Stubs
                     {
                         return;
                     }
-                    _ = Task.Run(() => Handle(context));
+                    _ = Task.Run(() => HandleAsync(context));
                 }
             });
         }
 
         public void Dispose() => _listener.Close();
 
-        private void Handle(HttpListenerContext context)
+        private async Task HandleAsync(HttpListenerContext context)
         {
             var request = context.Request;
             var path = Normalize(request.Url.AbsolutePath);
-            string body;
-            using (var reader = new StreamReader(request.InputStream, Encoding.UTF8))
-                body = reader.ReadToEnd();
+            string body = null;
+            StoredFile upload = null;
+            if (request.ContentType != null && request.ContentType.StartsWith("multipart/form-data"))
+                upload = await ReadFileAsync(request);
+            else
+            {
+                using (var reader = new StreamReader(request.InputStream, Encoding.UTF8))
+                    body = reader.ReadToEnd();
+            }
 
             int status;
             string content = null, contentType = "application/json";
+            byte[] bytes = null;
             try
             {
                 lock (_lock)
                 {
-                    (status, content) = Route(request.HttpMethod, path, request.Headers["Authorization"], string.IsNullOrWhiteSpace(body) ? null : JsonNode.Parse(body));
-                    if (status == 200 && content != null && request.HttpMethod == "GET" && (request.AcceptTypes ?? new string[0]).Any(a => a.StartsWith("text/csv")))
+                    (status, content) = Route(request.HttpMethod, path, request.Headers["Authorization"], string.IsNullOrWhiteSpace(body) ? null : WithoutNulls(JsonNode.Parse(body)), upload);
+                    if (status == 200 && content == null && request.HttpMethod == "GET" && _files.TryGetValue(path, out var file))
+                    {
+                        bytes = file.Bytes;
+                        contentType = file.ContentType;
+                    }
+                    else if (status == 200 && content != null && request.HttpMethod == "GET" && (request.AcceptTypes ?? new string[0]).Any(a => a.StartsWith("text/csv")))
                     {
                         content = ToCsv(JsonNode.Parse(content));
                         contentType = "text/csv";
@@ -95,9 +120,9 @@ namespace MiroTro.Stubs
             _log($"{request.HttpMethod} /{path} {status}");
             var response = context.Response;
             response.StatusCode = status;
-            if (content != null)
+            bytes ??= content == null ? null : Encoding.UTF8.GetBytes(content);
+            if (bytes != null)
             {
-                var bytes = Encoding.UTF8.GetBytes(content);
                 response.ContentType = contentType;
                 response.ContentLength64 = bytes.Length;
                 response.OutputStream.Write(bytes, 0, bytes.Length);
@@ -105,7 +130,7 @@ namespace MiroTro.Stubs
             response.Close();
         }
 
-        private (int, string) Route(string method, string path, string authorization, JsonNode body)
+        private (int, string) Route(string method, string path, string authorization, JsonNode body, StoredFile upload)
         {
             var token = authorization != null && authorization.StartsWith("Bearer ") ? authorization.Substring(7) : null;
 
@@ -148,7 +173,33 @@ namespace MiroTro.Stubs
             if (token == null || !_accessTokens.TryGetValue(token, out var expires) || expires <= DateTime.UtcNow)
                 return Error(401, "The request is not authorised: sign in again.");
 
-            return Store(method, path, body);
+            if (upload != null)
+                return Keep(path, upload);
+            // A file is answered by HandleAsync, which has the bytes.
+            return method == "GET" && _files.ContainsKey(path) ? (200, null) : Store(method, path, body);
+        }
+
+        /// <summary>
+        /// A file posted to a list adds an attachment item for it; anywhere else it is kept at the
+        /// path, and the path is answered.
+        /// </summary>
+        private (int, string) Keep(string path, StoredFile upload)
+        {
+            if (_documents.TryGetValue(path, out var document) && Items(document) is JsonArray items)
+            {
+                var item = new JsonObject
+                {
+                    ["id"] = Guid.NewGuid().ToString(),
+                    ["filename"] = upload.Name,
+                    ["mimeType"] = upload.ContentType,
+                    ["sizeInBytes"] = upload.Bytes.Length,
+                    ["createdDate"] = DateTime.UtcNow,
+                };
+                items.Add(item);
+                return (200, item.ToJsonString());
+            }
+            _files[path] = upload;
+            return (200, JsonValue.Create(path).ToJsonString());
         }
 
         private (int, string) Store(string method, string path, JsonNode body)
@@ -181,6 +232,8 @@ namespace MiroTro.Stubs
                 case "PATCH":
                     return found == null ? Error(404, $"Nothing is stored at /{path}.") : Merge(path, found, body);
                 case "PUT":
+                    if (found is JsonObject && body is JsonObject)
+                        return Merge(path, found, body);
                     if (item != null)
                         list[list.IndexOf(item)] = body?.DeepClone();
                     else
@@ -207,6 +260,50 @@ namespace MiroTro.Stubs
             foreach (var property in bodyObject)
                 targetObject[property.Key] = property.Value?.DeepClone();
             return (200, targetObject.ToJsonString());
+        }
+
+        /// <summary>
+        /// The part named "file" of a multipart form, or null where it has none.
+        /// </summary>
+        private static async Task<StoredFile> ReadFileAsync(HttpListenerRequest request)
+        {
+            var boundary = HeaderUtilities.RemoveQuotes(MediaTypeHeaderValue.Parse(request.ContentType).Boundary).Value;
+            var reader = new MultipartReader(boundary, request.InputStream);
+            for (var section = await reader.ReadNextSectionAsync(); section != null; section = await reader.ReadNextSectionAsync())
+            {
+                var file = section.AsFileSection();
+                if (file?.Name != "file")
+                    continue;
+                using (var bytes = new MemoryStream())
+                {
+                    await file.FileStream.CopyToAsync(bytes);
+                    return new StoredFile(file.FileName, section.ContentType ?? "application/octet-stream", bytes.ToArray());
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Drops the properties whose value is null, so that they are not stored.
+        /// </summary>
+        private static JsonNode WithoutNulls(JsonNode node)
+        {
+            if (node is JsonObject properties)
+            {
+                foreach (var property in properties.ToList())
+                {
+                    if (property.Value == null)
+                        properties.Remove(property.Key);
+                    else
+                        WithoutNulls(property.Value);
+                }
+            }
+            else if (node is JsonArray array)
+            {
+                foreach (var element in array)
+                    WithoutNulls(element);
+            }
+            return node;
         }
 
         private (int, string) NewTokens()
@@ -269,5 +366,7 @@ namespace MiroTro.Stubs
 
         private static string Quote(string value)
             => value.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0 ? value : $"\"{value.Replace("\"", "\"\"")}\"";
+
+        private record StoredFile(string Name, string ContentType, byte[] Bytes);
     }
 }

@@ -1,8 +1,10 @@
-using System;
+using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using MiroTro.Api.Fusion;
 using MiroTro.App.Fusion.Dto;
 using MiroTro.App.Fusion.Dto.Admin.Groups;
+using MiroTro.App.Fusion.Dto.CustomFields;
 using Xunit;
 
 namespace MiroTro.Tests
@@ -54,7 +56,14 @@ namespace MiroTro.Tests
         public async Task Endpoint() => Assert.Equal(80, Assert.Single((await _client.EndpointService.GetEndpoints()).Items).CriticalityRatio);
 
         [Fact]
-        public async Task CustomField() => Assert.Equal("Cost centre", Assert.Single(await _client.CustomFieldService.GetCustomFields()).Name);
+        public async Task CustomField()
+        {
+            await _client.CustomFieldService.CreateCustomField(new CustomFieldDto { Name = "Phase", Description = "Stage" });
+            var id = (await _client.CustomFieldService.GetCustomFields()).Single(f => f.Name == "Phase").Id;
+            await _client.CustomFieldService.UpdateCustomField(new CustomFieldPatchDto { Description = "Build phase" }, id);
+            var field = await _client.CustomFieldService.GetCustomField(id);
+            Assert.Equal(("Phase", "Build phase"), (field.Name, field.Description));
+        }
 
         [Fact]
         public async Task GroupAdministration()
@@ -95,6 +104,17 @@ namespace MiroTro.Tests
 
         [Fact]
         public async Task Attachment()
-            => Assert.Equal("plan.pdf", (await _client.AttachmentService.GetAttachmentInfo(Guid.Parse("5b8a2a9e-64f4-4f64-9d1c-2a3e6f9c7d10"))).Filename);
+        {
+            var created = await _client.AttachmentService.CreateAttachment("site.txt", new MemoryStream(new byte[] { 1, 2, 3 }));
+            var info = await _client.AttachmentService.GetAttachmentInfo(created.Id);
+            Assert.Equal(("site.txt", 3), (info.Filename, info.SizeInBytes));
+        }
+
+        [Fact]
+        public async Task CompanyLogo()
+        {
+            Assert.Equal(File.ReadAllBytes("placeholder.png"), await _client.SystemService.GetCompanyLogo());
+            Assert.Equal("api/v1/setup/logo", await _client.SetupService.UpdateCompanyLogo("logo.png", new MemoryStream(new byte[] { 9 })));
+        }
     }
 }
