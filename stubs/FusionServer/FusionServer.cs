@@ -2,11 +2,14 @@
 // a plain in-memory JSON document store read from a data file, with the session routes that the
 // client needs (password and API key login, token refresh, logout) and bearer tokens that expire.
 // Files: uploads in multipart form data and downloads of the files kept or seeded at a path.
+// Jobs are recorded but not carried out, and a forgotten password's reset code goes to the log.
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json;
 using System.Text.Json.Nodes;
@@ -20,6 +23,19 @@ namespace MiroTro.Stubs
     public class FusionServer : IDisposable
     {
         private const string SessionRoute = "api/v1/session";
+        private const string JobsRoute = SessionRoute + "/jobs";
+
+        // The routes that start jobs: the job type, the query parameter that names the items, and
+        // whether each item gets a job of its own.
+        private static readonly Dictionary<string, (string Type, string Ids, bool EachItem)> JobRoutes = new Dictionary<string, (string, string, bool)>
+        {
+            ["api/v1/tasks/bulk-update"] = ("TaskUpdate", "taskIds", false),
+            ["api/v1/projects/bulk-update"] = ("ProjectUpdate", "projectIds", false),
+            ["api/v1/admin/users/bulk-update"] = ("UserUpdate", "userIds", false),
+            ["api/v1/admin/users/invite"] = ("InviteUsers", null, false),
+            ["api/v1/projects/schedule-update"] = ("ScheduleUpdate", "projectIds", true),
+            ["api/v1/projects/reschedule"] = ("ScheduleUpdate", "projectIds", true),
+        };
 
         private readonly HttpListener _listener = new HttpListener();
         private readonly JsonArray _userList;
@@ -30,6 +46,7 @@ namespace MiroTro.Stubs
         private readonly Action<string> _log;
         private readonly Dictionary<string, DateTime> _accessTokens = new Dictionary<string, DateTime>();
         private readonly Dictionary<string, string> _refreshTokens = new Dictionary<string, string>();
+        private readonly Dictionary<JsonNode, string> _resetCodes = new Dictionary<JsonNode, string>();
         private readonly object _lock = new object();
 
         public FusionServer(string url, string dataFile, TimeSpan tokenLifetime, Action<string> log = null)
@@ -39,6 +56,7 @@ namespace MiroTro.Stubs
             _apiKeys = new HashSet<string>((data["apiKeys"]?.AsArray() ?? new JsonArray()).Select(k => k.GetValue<string>()));
             _documents = (data["documents"]?.AsObject() ?? new JsonObject())
                 .ToDictionary(d => Normalize(d.Key), d => d.Value?.DeepClone());
+            _documents.TryAdd(JobsRoute, new JsonArray());
             // "files" maps a route path to a file beside the data file.
             var folder = Path.GetDirectoryName(Path.GetFullPath(dataFile));
             _files = (data["files"]?.AsObject() ?? new JsonObject()).ToDictionary(f => Normalize(f.Key), f =>
@@ -99,7 +117,7 @@ namespace MiroTro.Stubs
             {
                 lock (_lock)
                 {
-                    (status, content) = Route(request.HttpMethod, path, request.Headers["Authorization"], string.IsNullOrWhiteSpace(body) ? null : WithoutNulls(JsonNode.Parse(body)), upload);
+                    (status, content) = Route(request.HttpMethod, path, request.QueryString, request.Headers["Authorization"], string.IsNullOrWhiteSpace(body) ? null : WithoutNulls(JsonNode.Parse(body)), upload);
                     if (status == 200 && content == null && request.HttpMethod == "GET" && _files.TryGetValue(path, out var file))
                     {
                         bytes = file.Bytes;
@@ -130,7 +148,7 @@ namespace MiroTro.Stubs
             response.Close();
         }
 
-        private (int, string) Route(string method, string path, string authorization, JsonNode body, StoredFile upload)
+        private (int, string) Route(string method, string path, NameValueCollection query, string authorization, JsonNode body, StoredFile upload)
         {
             var token = authorization != null && authorization.StartsWith("Bearer ") ? authorization.Substring(7) : null;
 
@@ -140,8 +158,8 @@ namespace MiroTro.Stubs
             {
                 var name = body?["username"]?.ToString();
                 var password = body?["password"]?.ToString();
-                var known = _userList.Any(u => (Same(u["userName"], name) || Same(u["emailAddress"], name)) && u["password"]?.ToString() == password);
-                return known ? NewTokens() : LoginFailed(2, "Invalid user name, email address or password.");
+                var user = FindUser(name);
+                return user != null && user["password"]?.ToString() == password ? NewTokens() : LoginFailed(2, "Invalid user name, email address or password.");
             }
             if (method == "POST" && path == SessionRoute + "/api-key")
             {
@@ -159,6 +177,8 @@ namespace MiroTro.Stubs
                 _accessTokens.Remove(oldToken);
                 return NewTokens();
             }
+            if (method == "POST" && path.StartsWith(SessionRoute + "/forgot-password"))
+                return ForgotPassword(path.Substring(SessionRoute.Length), body);
             if (method == "DELETE" && path == SessionRoute)
             {
                 if (token != null)
@@ -175,6 +195,10 @@ namespace MiroTro.Stubs
 
             if (upload != null)
                 return Keep(path, upload);
+            if (method == "POST" && JobRoutes.TryGetValue(path, out var job))
+                return StartJobs(job.Type, job.Ids == null ? new string[0] : query.GetValues(job.Ids) ?? new string[0], job.EachItem);
+            if (method == "DELETE")
+                _files.Remove(FilePath(path));
             // A file is answered by HandleAsync, which has the bytes.
             return method == "GET" && _files.ContainsKey(path) ? (200, null) : Store(method, path, body);
         }
@@ -198,9 +222,87 @@ namespace MiroTro.Stubs
                 items.Add(item);
                 return (200, item.ToJsonString());
             }
-            _files[path] = upload;
+            _files[FilePath(path)] = upload;
             return (200, JsonValue.Create(path).ToJsonString());
         }
+
+        /// <summary>
+        /// Where a file put at the path is read: the logo and the own profile image are put and read
+        /// under different routes.
+        /// </summary>
+        private string FilePath(string path)
+        {
+            if (path == "api/v1/setup/logo")
+                return "api/v1/system/logo";
+            if (path == "api/v1/users/me/profile-image")
+                return $"api/v1/users/{_documents.GetValueOrDefault("api/v1/users/me")?["id"]}/profile-image";
+            return path;
+        }
+
+        /// <summary>
+        /// Records pending jobs at api/v1/session/jobs, one for all the ids or one for each, and
+        /// answers the token, or the list of tokens where each id has a job.
+        /// </summary>
+        private (int, string) StartJobs(string jobType, string[] ids, bool eachItem)
+        {
+            var jobs = Items(_documents[JobsRoute]);
+            var tokens = new JsonArray();
+            foreach (var jobIds in eachItem ? ids.Select(id => new[] { id }) : new[] { ids })
+            {
+                var token = Guid.NewGuid().ToString();
+                var items = jobIds.Select(id => new JsonObject { ["id"] = long.TryParse(id, out var number) ? JsonValue.Create(number) : JsonValue.Create(id) }).ToList();
+                jobs.Add(new JsonObject
+                {
+                    ["id"] = token,
+                    ["jobToken"] = token,
+                    ["jobType"] = jobType,
+                    ["jobStatus"] = "Pending",
+                    ["submittedTime"] = DateTime.UtcNow,
+                    ["itemsCount"] = jobIds.Length,
+                    ["primaryItem"] = items.FirstOrDefault()?.DeepClone(),
+                    ["items"] = new JsonArray(items.ToArray<JsonNode>()),
+                });
+                tokens.Add(new JsonObject { ["jobToken"] = token });
+            }
+            return (200, eachItem ? tokens.ToJsonString() : tokens[0].ToJsonString());
+        }
+
+        /// <summary>
+        /// The forgotten password routes. The reset code is written to the log, in place of the
+        /// e-mail that the server sends.
+        /// </summary>
+        private (int, string) ForgotPassword(string route, JsonNode body)
+        {
+            var user = FindUser(body?["username"]?.ToString());
+            var code = body?["resetCode"]?.ToString();
+            var valid = user != null && code != null && _resetCodes.TryGetValue(user, out var kept) && kept == code;
+            switch (route)
+            {
+                case "/forgot-password":
+                    if (user != null)
+                    {
+                        _resetCodes[user] = RandomNumberGenerator.GetInt32(1000000).ToString("D6");
+                        _log($"Reset code for {user["userName"]}: {_resetCodes[user]}");
+                    }
+                    return (200, null);
+                case "/forgot-password/validate":
+                    return (200, valid ? "true" : "false");
+                case "/forgot-password/change-password":
+                    if (!valid)
+                        return Error(400, "The reset code is not valid.");
+                    user["password"] = body["newPassword"]?.ToString();
+                    _resetCodes.Remove(user);
+                    return (200, null);
+                default:
+                    return Error(404, $"Nothing is stored at /{SessionRoute}{route}.");
+            }
+        }
+
+        /// <summary>
+        /// The user of the data file with this user name or e-mail address, as login matches them.
+        /// </summary>
+        private JsonNode FindUser(string name)
+            => _userList.FirstOrDefault(u => Same(u["userName"], name) || Same(u["emailAddress"], name));
 
         private (int, string) Store(string method, string path, JsonNode body)
         {

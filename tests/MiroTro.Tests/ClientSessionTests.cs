@@ -3,6 +3,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using MiroTro.Api.Fusion;
 using MiroTro.App.Base.Dto.Auth;
+using MiroTro.App.Fusion.Dto.Sessions;
 using Xunit;
 
 namespace MiroTro.Tests
@@ -79,6 +80,23 @@ namespace MiroTro.Tests
 
             Assert.Equal(3, (await client.TaskService.GetTasks()).TotalCount);
             Assert.Equal(1, _loginRequests);
+        }
+
+        [Fact]
+        public async Task AForgottenPasswordIsResetWithTheCodeFromTheLog()
+        {
+            string code = null;
+            using (var server = new StandInServer(3600, line => code = line.StartsWith("Reset code for admin: ") ? line.Substring(22) : code))
+            {
+                var session = CreateClient(server.Url).SessionService;
+                await session.CreateForgotPasswordRequest(new ForgotPasswordRequestDto { Username = "admin@example.test" });
+
+                Assert.False(await session.ValidateForgotPasswordResetCode(new ValidatePasswordChangeRequestDto { Username = "admin", ResetCode = "x" + code }));
+                Assert.True(await session.ValidateForgotPasswordResetCode(new ValidatePasswordChangeRequestDto { Username = "admin", ResetCode = code }));
+                await session.ChangeForgotPassword(new ForgotPasswordChangeRequestDto { Username = "admin", ResetCode = code, NewPassword = "Changed2!" });
+                Assert.Equal(LoginResultType.Success, await CreateClient(server.Url).Login("admin", "Changed2!"));
+                Assert.Equal(LoginResultType.InvalidUserNameOrEmailAddressOrPassword, await CreateClient(server.Url).Login("admin", "Secret1!"));
+            }
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -5,6 +6,9 @@ using MiroTro.Api.Fusion;
 using MiroTro.App.Fusion.Dto;
 using MiroTro.App.Fusion.Dto.Admin.Groups;
 using MiroTro.App.Fusion.Dto.CustomFields;
+using MiroTro.App.Fusion.Dto.Projects;
+using MiroTro.App.Fusion.Dto.Tasks;
+using MiroTro.Data.Model.Common.Jobs;
 using Xunit;
 
 namespace MiroTro.Tests
@@ -115,6 +119,20 @@ namespace MiroTro.Tests
         {
             Assert.Equal(File.ReadAllBytes("placeholder.png"), await _client.SystemService.GetCompanyLogo());
             Assert.Equal("api/v1/setup/logo", await _client.SetupService.UpdateCompanyLogo("logo.png", new MemoryStream(new byte[] { 9 })));
+            Assert.Equal(new byte[] { 9 }, await _client.SystemService.GetCompanyLogo());
+        }
+
+        [Fact]
+        public async Task JobsAreFollowedByTheirTokens()
+        {
+            var scheduled = await _client.ProjectService.UpdateSchedule(new ProjectUpdateScheduleOptionsDto(), new List<int> { 3, 4 });
+            var schedule = await _client.SessionService.GetJob(scheduled[1].JobToken);
+            Assert.Equal(2, scheduled.Count);
+            Assert.Equal((JobType.ScheduleUpdate, 4), (schedule.JobType, schedule.PrimaryItem.Id));
+
+            var update = await _client.SessionService.GetJob((await _client.TaskService.UpdateTasks(new TaskDetailsBulkPatchDto(), new List<int> { 12, 13 })).JobToken);
+            Assert.Equal(JobType.TaskUpdate, update.JobType);
+            Assert.Equal(new[] { 12, 13 }, update.Items.Select(i => i.Id));
         }
     }
 }

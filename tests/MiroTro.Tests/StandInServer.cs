@@ -16,10 +16,10 @@ namespace MiroTro.Tests
         {
         }
 
-        internal StandInServer(int tokenSeconds)
+        internal StandInServer(int tokenSeconds, Action<string> log = null)
         {
             Url = $"http://127.0.0.1:{FreePort()}/";
-            _server = new FusionServer(Url, "sample-data.json", TimeSpan.FromSeconds(tokenSeconds));
+            _server = new FusionServer(Url, "sample-data.json", TimeSpan.FromSeconds(tokenSeconds), log);
             _server.Start();
         }
 
