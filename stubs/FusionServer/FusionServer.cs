@@ -275,7 +275,7 @@ namespace MiroTro.Stubs
         {
             var user = FindUser(body?["username"]?.ToString());
             var code = body?["resetCode"]?.ToString();
-            var valid = user != null && code != null && _resetCodes.TryGetValue(user, out var kept) && kept == code;
+            var valid = user != null && _resetCodes.TryGetValue(user, out var kept) && kept == code;
             switch (route)
             {
                 case "/forgot-password":
