@@ -247,8 +247,8 @@ namespace MiroTro.Api.Fusion
         }
 
         /// <summary>
-        /// Returns false for no saved token or when the server gives no system info; otherwise the
-        /// result of a token refresh decides.
+        /// Returns false for no saved token or when the server gives no system info or cannot be
+        /// reached; otherwise the result of a token refresh decides.
         /// </summary>
         public async Task<bool> TryRestoreSession()
         {
@@ -261,7 +261,7 @@ namespace MiroTro.Api.Fusion
             }
 
             // 2) Is it available? Check that the server is online and accessible from this URL.
-            var systemInfo = await SystemService.GetSystemInfo();
+            var systemInfo = (await SystemService.GetSystemInfo().ToApiCallResult()).Result;
             if (systemInfo == null)
             {
                 return false;

@@ -15,7 +15,7 @@ public class AbbreviationAttribute : ValidationAttribute
     /// <summary>
     /// Regex for name's validation
     /// </summary>
-    public const string AbbreviationRegex = @"^[^""#%*-/:*\\?<>|\s]+$";
+    public const string AbbreviationRegex = @"^[^""#%*\-/:*\\?<>|\s]+$";
 
     /// <summary>
     /// Checks name a value of the data field

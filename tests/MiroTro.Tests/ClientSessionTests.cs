@@ -1,3 +1,4 @@
+using System.IO;
 using System.Net;
 using System.Threading;
 using System.Threading.Tasks;
@@ -53,6 +54,19 @@ namespace MiroTro.Tests
         }
 
         [Fact]
+        public async Task ASessionIsNotRestoredWhileTheServerIsDown()
+        {
+            string url;
+            using (var server = new StandInServer())
+            {
+                url = server.Url;
+                await CreateClient(url).Login("admin", "Secret1!");
+            }
+
+            Assert.False(await CreateClient(url).TryRestoreSession());
+        }
+
+        [Fact]
         public async Task AnExpiredTokenIsRefreshedAndTheCallResent()
         {
             using (var server = new StandInServer(1))
@@ -63,6 +77,20 @@ namespace MiroTro.Tests
 
                 Assert.Equal("Example Works", (await client.SystemService.GetSystemInfo()).CompanyName);
                 Assert.Equal(0, _loginRequests);
+            }
+        }
+
+        [Fact]
+        public async Task AnUploadIsResentWholeAfterTheTokenIsRefreshed()
+        {
+            using (var server = new StandInServer(1))
+            {
+                var client = CreateClient(server.Url);
+                await client.Login("admin", "Secret1!");
+                await Task.Delay(1500);
+
+                await client.SetupService.UpdateCompanyLogo("logo.png", new MemoryStream(new byte[] { 9 }));
+                Assert.Equal(new byte[] { 9 }, await client.SystemService.GetCompanyLogo());
             }
         }
 

@@ -44,6 +44,9 @@ namespace MiroTro.Tests
 
             Assert.Equal(new[] { "id,taskId,updateDate,isBaseRecord", "121,12,2024-03-02T10:00:00Z,true", "122,12,2024-03-05T16:30:00Z,false" },
                 File.ReadAllLines(Output));
+
+            await Run("--entity", "ResourceLoadWeeks", "--id", "5");
+            Assert.Equal("weekStartDate,averageUnits,averageUnitsCritical,availableUnits,firstDayOfWeek", File.ReadAllLines(Output)[0]);
         }
 
         [Fact]

@@ -6,6 +6,7 @@ using MiroTro.Data.Model.Common.Auth;
 using MiroTro.Data.Model.Common.Extensions;
 using MiroTro.Data.Model.Common.Filters;
 using MiroTro.Data.Model.Common.Host;
+using MiroTro.Data.Model.Common.Projects;
 using MiroTro.Extensions;
 using Xunit;
 
@@ -44,6 +45,13 @@ namespace MiroTro.Tests
             Assert.True(TenantType.Internal.CanRestoreDatabase());
             Assert.False(TenantType.Paid.CanRestoreDatabase());
             Assert.Equal(21, FusionApiKeyNoticeType.ExpiresInDays21.ToDays());
+        }
+
+        [Fact]
+        public void ProjectLoadFlagsCanBeAskedForAlone()
+        {
+            Assert.False(LoadProjectsData.ProjectDetails.HasFlag(LoadProjectsData.CheckInUser));
+            Assert.NotEqual(LoadProjectsData.ProjectDetails, LoadProjectsData.Project | LoadProjectsData.CheckInUser);
         }
     }
 }

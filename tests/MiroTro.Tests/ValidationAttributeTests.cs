@@ -3,7 +3,9 @@ using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto;
 using MiroTro.App.Base.Dto.Attributes.Validation;
 using MiroTro.App.Base.Dto.Validation;
+using MiroTro.App.Fusion.Dto.Endpoints;
 using MiroTro.App.Fusion.Dto.Filters;
+using MiroTro.App.Fusion.Dto.NetworkDiagrams;
 using MiroTro.App.Fusion.Dto.Tasks;
 using Xunit;
 
@@ -21,8 +23,31 @@ namespace MiroTro.Tests
             Assert.False(attribute.IsValid("a@@b"));
             Assert.False(attribute.IsValid("@example.com"));
             Assert.False(attribute.IsValid("user@example.com."));
-            Assert.Equal("Email address [user@example.com.] is incorrect.", attribute.ErrorMessage);
+
+            var context = new ValidationContext(new object());
+            Assert.Equal("Email address [user@example.com.] is incorrect.", attribute.GetValidationResult("user@example.com.", context).ErrorMessage);
+            Assert.Equal("Email address is incorrect.", attribute.GetValidationResult("a@@b", context).ErrorMessage);
             Assert.False(attribute.IsValid(new string('a', 250) + "@b.com"));
+        }
+
+        [Fact]
+        public void Abbreviation_RejectsOnlyTheListedCharacters()
+        {
+            var attribute = new AbbreviationAttribute();
+            Assert.True(attribute.IsValid("R.1,A+"));
+            Assert.False(attribute.IsValid("A-B"));
+            Assert.False(attribute.IsValid("A/B"));
+        }
+
+        [Fact]
+        public void TaskNames_NeedOneCharacterThatIsNotWhitespace()
+        {
+            foreach (var dto in new object[] { new TaskDetailsPostDto(), new TaskDetailsPatchDto(), new NetworkDiagramTaskUpdateDto(), new EndpointPostDto() })
+            {
+                var context = new ValidationContext(dto) { MemberName = "Name" };
+                Assert.False(Validator.TryValidateProperty(new string(' ', 40) + "\n", context, null));
+                Assert.True(Validator.TryValidateProperty(" Pour\nfoundations ", context, null));
+            }
         }
 
         [Fact]

@@ -68,6 +68,7 @@ namespace MiroTro.Tests
                     "IsSessionValid" when !authorised => "{\"success\":false,\"unAuthorizedRequest\":true,\"error\":{\"message\":\"Sign in\"}}",
                     "IsSessionValid" => "{\"success\":true,\"result\":true}",
                     "Log" => "{\"success\":false,\"error\":{\"message\":\"The log is full\"}}",
+                    "Upload" when !authorised => "{\"success\":false,\"unAuthorizedRequest\":true,\"error\":{\"message\":\"Sign in\"}}",
                     "Upload" when body == "data" && context.Request.Url.Query == "?fileName=a.txt" => $"{{\"success\":true,\"result\":{{\"token\":\"{UploadToken}\"}}}}",
                     "Download" when context.Request.Url.Query == $"?token={UploadToken}" => "file content",
                     _ => "",
@@ -117,6 +118,13 @@ namespace MiroTro.Tests
             => Assert.True(await new Auth(_client).IsAvailable());
 
         [Fact]
+        public async Task ATokenWithoutAnAccessTokenGoesOutAnonymously()
+        {
+            _configuration.GetAuthorizationToken = () => Task.FromResult(new AuthorizationToken());
+            Assert.True(await new Auth(_client).IsAvailable());
+        }
+
+        [Fact]
         public async Task AFailedEnvelopeThrowsWithItsError()
         {
             var error = await Assert.ThrowsAsync<RemoteCallErrorException>(() => new Logger(_client).Log(new LogDto { Message = "hello" }));
@@ -131,10 +139,11 @@ namespace MiroTro.Tests
         }
 
         [Fact]
-        public async Task StorageUploadsAndDownloadsStreams()
+        public async Task StorageUploadsAfterARefreshAndDownloadsStreams()
         {
             var storage = new StorageAppServiceProxy(_client);
             Assert.Equal(UploadToken, (await storage.Upload("a.txt", new MemoryStream(Encoding.UTF8.GetBytes("data")))).Token);
+            Assert.Equal(1, _refreshes);
 
             var destination = new MemoryStream();
             await storage.Download(UploadToken, destination);

@@ -122,8 +122,8 @@ namespace MiroTro.Api.Base.WebApi
         public async Task DownloadStream(string requestUri, Stream destinationStream)
         {
             var client = await this.GetHttpClient();
-            var responseStream = await client.GetStreamAsync(requestUri);
-            await responseStream.CopyToAsync(destinationStream);
+            using (var responseStream = await client.GetStreamAsync(requestUri))
+                await responseStream.CopyToAsync(destinationStream);
         }
 
         #endregion
@@ -168,19 +168,21 @@ namespace MiroTro.Api.Base.WebApi
         {
             var requestUri = this.GetRequestUri(service, queryBuilder, apiMethodName);
             var client = await this.GetHttpClient();
-            var responseStream = await client.GetStreamAsync(requestUri);
-            await responseStream.CopyToAsync(destinationStream);
+            using (var responseStream = await client.GetStreamAsync(requestUri))
+                await responseStream.CopyToAsync(destinationStream);
         }
 
         /// <summary>
-        /// The content factory wraps the same source stream on every retry, so after one attempt
-        /// has read it a retry sends from the stream's current position unless it can be rewound.
+        /// The content factory wraps the same source stream on every retry, so a stream that can
+        /// seek is rewound to where it started; one that cannot is sent from its current position.
         /// </summary>
         public async Task<TResult> UploadStream<TResult>(IApplicationService service, QueryBuilder queryBuilder, Stream sourceStream, [CallerMemberName] string apiMethodName = null)
         {
             var requestUri = this.GetRequestUri(service, queryBuilder, apiMethodName);
+            var startPosition = sourceStream.CanSeek ? sourceStream.Position : 0;
             return await this.PostContentAsync<TResult>(requestUri, () =>
             {
+                if (sourceStream.CanSeek) sourceStream.Position = startPosition;
                 var streamContent = new StreamContent(sourceStream);
                 streamContent.Headers.Add("Content-Type", "application/octet-stream");
                 return streamContent;

@@ -102,11 +102,11 @@ namespace MiroTro.Api.Fusion.ServiceProxy
         }
 
         /// <summary>
-        /// Builds the same path as GetResourceDetails; only requestData tells the two calls apart.
+        /// The id comes after the literal "load-weeks" segment, as in the JSON proxy's route.
         /// </summary>
         public Task<string> GetResourceLoadWeeks(string resourceId, string requestData)
         {
-            return _client.GetCsv($"{ResourcesRoot}/{resourceId}?{requestData}");
+            return _client.GetCsv($"{ResourcesRoot}/load-weeks/{resourceId}?{requestData}");
         }
     }
 }

@@ -15,7 +15,7 @@ namespace MiroTro.App.Fusion.Dto.Endpoints
         /// </summary>
         [Required]
         [StringLength(255, MinimumLength = 1)]
-        [RegularExpression("(.|\\s)*\\S(.|\\s)*", ErrorMessage = "Task name cannot be empty or contain only whitespaces")]
+        [RegularExpression("[\\s\\S]*\\S[\\s\\S]*", ErrorMessage = "Task name cannot be empty or contain only whitespaces")]
         public string Name { get; set; }
     }
 }

@@ -20,7 +20,7 @@ namespace MiroTro.App.Fusion.Dto.NetworkDiagrams
         /// Accepts any text that holds at least one non-whitespace character, including across line
         /// breaks, so "  " and "\n" are rejected.
         /// </summary>
-        [RegularExpression("(.|\\s)*\\S(.|\\s)*", ErrorMessage = "Task name cannot be empty or contain only whitespaces")]
+        [RegularExpression("[\\s\\S]*\\S[\\s\\S]*", ErrorMessage = "Task name cannot be empty or contain only whitespaces")]
         [StringLength(255, MinimumLength = 1)]
         public string Name { get; set; }
         

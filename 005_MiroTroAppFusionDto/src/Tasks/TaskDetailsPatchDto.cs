@@ -11,7 +11,7 @@ namespace MiroTro.App.Fusion.Dto.Tasks
     /// </summary>
     public class TaskDetailsPatchDto : TaskDetailsBasePatchDto
     {
-        [RegularExpression("(.|\\s)*\\S(.|\\s)*", ErrorMessage = "Task name cannot be empty or contain only whitespaces")]
+        [RegularExpression("[\\s\\S]*\\S[\\s\\S]*", ErrorMessage = "Task name cannot be empty or contain only whitespaces")]
         [StringLength(255, MinimumLength = 1)]
         public virtual string Name { get; set; }
         public TaskDurationUpdateDto Duration { get; set; }

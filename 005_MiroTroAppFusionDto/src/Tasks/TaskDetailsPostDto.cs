@@ -8,7 +8,7 @@ namespace MiroTro.App.Fusion.Dto.Tasks
     public class TaskDetailsPostDto : TaskDetailsPatchDto
     {
         [Required]
-        [RegularExpression("(.|\\s)*\\S(.|\\s)*", ErrorMessage = "Task name cannot be empty or contain only whitespaces")]
+        [RegularExpression("[\\s\\S]*\\S[\\s\\S]*", ErrorMessage = "Task name cannot be empty or contain only whitespaces")]
         [StringLength(255, MinimumLength = 1)]
         public override string Name { get; set; }
         public int? ProjectId { get; set; }

@@ -7,15 +7,15 @@ namespace MiroTro.Api.Base.WebApi.Configuration
     public static class AuthorizationTokenExtensions
     {
         /// <summary>
-        /// Returns null when there is no getter or no token, which clears the Authorization header
-        /// instead of throwing.
+        /// Returns null when there is no getter or no token, or the token has no type or value, which
+        /// clears the Authorization header instead of throwing.
         /// </summary>
         public static async Task<AuthenticationHeaderValue> ToHeaderValue(this Func<Task<AuthorizationToken>> getter)
         {
             if (getter == null) return default;
 
             var authorization = await getter();
-            if (authorization == null) return default;
+            if (!authorization.HasValue()) return default;
 
             // The token type becomes the scheme, for example "Bearer" with the token as its
             // parameter.

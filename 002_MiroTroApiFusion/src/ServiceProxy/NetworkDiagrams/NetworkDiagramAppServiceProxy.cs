@@ -80,7 +80,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.NetworkDiagrams
         public Task<List<NetworkDiagramLayoutDto>> LayoutNetworkDiagramDraft(int diagramId, NetworkDiagramLayoutPostDto request)
         {
             // The layout route sits under the draft, so it applies to the draft of this diagram.
-            return _client.Send<List<NetworkDiagramLayoutDto>>(HttpMethodType.Post, $"{Root}/{diagramId}/draft/layout");
+            return _client.Send<List<NetworkDiagramLayoutDto>>(HttpMethodType.Post, $"{Root}/{diagramId}/draft/layout", request);
         }
 
         #endregion

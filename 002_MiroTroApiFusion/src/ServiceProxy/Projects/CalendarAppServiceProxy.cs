@@ -34,7 +34,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Projects
         /// <inheritdoc/>
         public Task<CalendarDetailsDto> UpdateCalendarDetails(int calendarId, CalendarPatchDto request)
 
-            => _client.Send<CalendarDetailsDto>(HttpMethodType.Put, $"{Root}/{calendarId}", request);
+            => _client.Send<CalendarDetailsDto>(HttpMethodType.Patch, $"{Root}/{calendarId}", request);
         /// <summary>
         /// Both dates are required and are passed to QueryBuilder as DateTime values, so the
         /// builder's formatting decides how they appear in the query. This call has no paging, so

@@ -66,6 +66,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Resources
                                                                                                                 .Add(nameof(projectGroupIds), projectGroupIds)
                                                                                                                 .Add(nameof(resourceGroupIds), resourceGroupIds)
                                                                                                                 .Add(nameof(resourceManagerIds), resourceManagerIds)
+                                                                                                                .Add(nameof(resourceNames), resourceNames)
                                                                                                                 .Add(nameof(resourceAssigned), resourceAssigned)
                                                                                                                 .Add(nameof(useExpandedTimes), useExpandedTimes)
                                                                                                                 .Add(nameof(groupByResourceNamesProjectTemplateId), groupByResourceNamesProjectTemplateId)

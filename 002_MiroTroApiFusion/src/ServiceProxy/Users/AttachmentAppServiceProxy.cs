@@ -32,10 +32,13 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
         {
             // The callback sets the content itself, since a file has to go as multipart form data
             // instead of a serialized body.
+            var position = stream.CanSeek ? stream.Position : 0;
             return _client.Send<AttachmentInfoDto>(HttpMethodType.Post, Root, request =>
             {
                 // The part is named "file" with the given file name; the stream is read when the
-                // request is sent, so it must stay open until the task ends.
+                // request is sent, so it must stay open until the task ends. A resent request
+                // reads it again from where it started.
+                if (stream.CanSeek) stream.Position = position;
                 request.Content = new MultipartFormDataContent
                 {
                     {new StreamContent(stream), "file", fileName}

@@ -93,11 +93,13 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
         /// </summary>
         public Task<string> UpdateCompanyLogo(string fileName, Stream stream)
         {
+            var position = stream.CanSeek ? stream.Position : 0;
             return _client.Send<string>(HttpMethodType.Put, $"{Root}/logo", request =>
             {
                 // StreamContent reads the caller's stream only when the request is sent. The
                 // stream must stay open and positioned at the logo's first byte until the returned
-                // task completes.
+                // task completes; a resent request reads it again from there.
+                if (stream.CanSeek) stream.Position = position;
                 request.Content = new MultipartFormDataContent
                 {
                     {new StreamContent(stream), "file", fileName}
@@ -143,7 +145,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
 
         public Task DeleteIpWhitelistRecord(int ipWhitelistRecordId)
         {
-            return _client.Send(HttpMethodType.Post, $"{Root}/ip-whitelist/{ipWhitelistRecordId}");
+            return _client.Send(HttpMethodType.Delete, $"{Root}/ip-whitelist/{ipWhitelistRecordId}");
         }
 
         /// <summary>

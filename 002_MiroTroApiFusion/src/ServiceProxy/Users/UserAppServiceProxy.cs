@@ -76,9 +76,8 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
         }
 
         /// <summary>
-        /// Shares the users Root path with GetUsers and differs only in the query parameters it
-        /// sends. Its skip and maxResults are plain ints, so they are always sent, with defaults 0
-        /// and 10.
+        /// Asks for the groups under the users Root path. Its skip and maxResults are plain ints, so
+        /// they are always sent, with defaults 0 and 10.
         /// </summary>
         public Task<PagedResultDto<UserGroupDto>> GetUserGroups(string search, bool excludeBuiltInGroups = false, int skip = 0, int maxResults = 10,
             List<int> groupIds = null)
@@ -91,19 +90,22 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
                 .Add("groupIds", groupIds);
 
             return _client.Send<PagedResultDto<UserGroupDto>>(HttpMethodType.Get,
-                $"{Root}?{query.Build()}");
+                $"{Root}/groups?{query.Build()}");
         }
 
         /// <summary>
         /// The part name "file" and fileName travel in the form data. The stream is read when the
-        /// request is sent, so it must remain readable until the task completes.
+        /// request is sent, so it must remain readable until the task completes; a resent request
+        /// reads it again from where it started.
         /// </summary>
         public Task<string> UpdateUserProfileImage(string fileName, Stream stream)
         {
             string path = $"{Root}/me/profile-image";
+            var position = stream.CanSeek ? stream.Position : 0;
 
             return _client.Send<string>(HttpMethodType.Put, path, request =>
             {
+                if (stream.CanSeek) stream.Position = position;
                 request.Content = new MultipartFormDataContent
                 {
                     {new StreamContent(stream), "file", fileName}

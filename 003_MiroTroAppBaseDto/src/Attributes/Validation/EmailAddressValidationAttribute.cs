@@ -10,11 +10,18 @@ namespace MiroTro.App.Base.Dto.Attributes.Validation;
 public class EmailAddressValidationAttribute : DataTypeAttribute
 {
     /// <summary>
+    /// The message of the last failed check on this thread, read back by FormatErrorMessage; kept
+    /// per thread because one attribute instance validates every request.
+    /// </summary>
+    [ThreadStatic]
+    private static string _failureMessage;
+
+    /// <summary>
     /// Creation of an instance - for implementation of the abstract class
     /// </summary>
     public EmailAddressValidationAttribute() : base(DataType.EmailAddress)
     {
-        // Fallback message; the checks below may replace it with a message that names the problem.
+        // Fallback message; FormatErrorMessage gives a message that names the problem in its place.
         ErrorMessage = "Email address is incorrect.";
     }
 
@@ -23,6 +30,8 @@ public class EmailAddressValidationAttribute : DataTypeAttribute
     /// </summary>
     public override bool IsValid(object? value)
     {
+        _failureMessage = null;
+
         // Nothing to validate
         if (value is null)
         {
@@ -47,15 +56,13 @@ public class EmailAddressValidationAttribute : DataTypeAttribute
         // A trailing dot is rejected even where the rest of the address would pass.
         if (email.EndsWith("."))
         {
-            // Writing to ErrorMessage changes shared attribute state, so the message can carry
-            // over into later validations.
-            ErrorMessage = $"Email address [{email}] is incorrect.";
+            _failureMessage = $"Email address [{email}] is incorrect.";
             return false;
         }
 
         if (email.Length > 255)
         {
-            ErrorMessage = $"Email address has exceeded the maximum length of {255} characters.";
+            _failureMessage = $"Email address has exceeded the maximum length of {255} characters.";
             return false;
         }
 
@@ -87,4 +94,9 @@ public class EmailAddressValidationAttribute : DataTypeAttribute
         // False when no '@' was found.
         return isSeparator;
     }
+
+    /// <summary>
+    /// The message that names the problem found by IsValid, or the fallback message.
+    /// </summary>
+    public override string FormatErrorMessage(string name) => _failureMessage ?? base.FormatErrorMessage(name);
 }

@@ -67,7 +67,7 @@ namespace MiroTro.Data.Model.Common.Projects
         /// <summary>
         /// Project CheckInUser
         /// </summary>
-        CheckInUser = 3,
+        CheckInUser = 1 << 3,
         
         /// <summary>
         /// Project State
