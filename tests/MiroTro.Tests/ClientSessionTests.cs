@@ -75,22 +75,11 @@ namespace MiroTro.Tests
                 await client.Login("admin", "Secret1!");
                 await Task.Delay(1500);
 
-                Assert.Equal("Example Works", (await client.SystemService.GetSystemInfo()).CompanyName);
-                Assert.Equal(0, _loginRequests);
-            }
-        }
-
-        [Fact]
-        public async Task AnUploadIsResentWholeAfterTheTokenIsRefreshed()
-        {
-            using (var server = new StandInServer(1))
-            {
-                var client = CreateClient(server.Url);
-                await client.Login("admin", "Secret1!");
-                await Task.Delay(1500);
-
+                // The upload is the call that is resent; it must go out whole.
                 await client.SetupService.UpdateCompanyLogo("logo.png", new MemoryStream(new byte[] { 9 }));
                 Assert.Equal(new byte[] { 9 }, await client.SystemService.GetCompanyLogo());
+                Assert.Equal("Example Works", (await client.SystemService.GetSystemInfo()).CompanyName);
+                Assert.Equal(0, _loginRequests);
             }
         }
 

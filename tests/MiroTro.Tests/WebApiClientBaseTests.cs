@@ -65,10 +65,9 @@ namespace MiroTro.Tests
                 var reply = method switch
                 {
                     "IsAvailable" => "{\"success\":true,\"result\":true}",
-                    "IsSessionValid" when !authorised => "{\"success\":false,\"unAuthorizedRequest\":true,\"error\":{\"message\":\"Sign in\"}}",
+                    "IsSessionValid" or "Upload" when !authorised => "{\"success\":false,\"unAuthorizedRequest\":true,\"error\":{\"message\":\"Sign in\"}}",
                     "IsSessionValid" => "{\"success\":true,\"result\":true}",
                     "Log" => "{\"success\":false,\"error\":{\"message\":\"The log is full\"}}",
-                    "Upload" when !authorised => "{\"success\":false,\"unAuthorizedRequest\":true,\"error\":{\"message\":\"Sign in\"}}",
                     "Upload" when body == "data" && context.Request.Url.Query == "?fileName=a.txt" => $"{{\"success\":true,\"result\":{{\"token\":\"{UploadToken}\"}}}}",
                     "Download" when context.Request.Url.Query == $"?token={UploadToken}" => "file content",
                     _ => "",
