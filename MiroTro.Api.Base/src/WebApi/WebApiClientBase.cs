@@ -57,7 +57,7 @@ namespace MiroTro.Api.Base.WebApi
             // uses the last configured protocol, not only this one.
             ServicePointManager.SecurityProtocol = _configuration.SecurityProtocol;
 
-            client.DefaultRequestHeaders.Add("MIROTRO-FUSION-API-CLIENT-VER", AppVersion.Version);
+            client.DefaultRequestHeaders.Add(MiroTroHttpHeaderNames.ApiVersion, AppVersion.Version);
             client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
         }
 
@@ -312,10 +312,8 @@ namespace MiroTro.Api.Base.WebApi
             // Null becomes an empty JSON object so POST bodies stay parseable by the server.
             if (obj == null) return "{}";
 
-            var result =
-                JsonConvert.SerializeObject(obj,
-                    new JsonSerializerSettings {ContractResolver = new CamelCasePropertyNamesContractResolver()});
-            return result;
+            return JsonConvert.SerializeObject(obj,
+                new JsonSerializerSettings {ContractResolver = new CamelCasePropertyNamesContractResolver()});
         }
 
         /// <summary>
@@ -337,7 +335,7 @@ namespace MiroTro.Api.Base.WebApi
                 obj = WebApiClientBase.JsonStringToObject<TObj>(str);
                 return true;
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 return false;
             }
@@ -354,10 +352,8 @@ namespace MiroTro.Api.Base.WebApi
             if (string.IsNullOrEmpty(str))
                 return default;
 
-            var obj =
-                JsonConvert.DeserializeObject<TObj>(str,
-                    new JsonSerializerSettings {ContractResolver = new CamelCasePropertyNamesContractResolver()});
-            return obj;
+            return JsonConvert.DeserializeObject<TObj>(str,
+                new JsonSerializerSettings {ContractResolver = new CamelCasePropertyNamesContractResolver()});
         }
 
         #endregion

@@ -12,6 +12,6 @@ namespace MiroTro.Api.Base.WebApi
         /// True when the server sent the version header, regardless of its value.
         /// </summary>
         public static bool IsFusionResponse(this HttpResponseMessage response)
-            => response.Headers.Contains("mirotro-fusion-version");
+            => response.Headers.Contains(MiroTroHttpHeaderNames.MirotroFusionVersion);
     }
 }
