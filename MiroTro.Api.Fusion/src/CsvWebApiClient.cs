@@ -23,7 +23,7 @@ namespace MiroTro.Api.Fusion
         #region Constructors
 
         public CsvWebApiClient(IWebApiClientConfiguration configuration)
-            : base(configuration, (IServiceEndPointResolver)null)
+            : base(configuration, null)
         {
             // The client is built here, not per call, because CreateHttpClient hands back this
             // same instance; it is disposed only in Dispose.

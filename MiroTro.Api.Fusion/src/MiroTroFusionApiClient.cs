@@ -40,7 +40,7 @@ namespace MiroTro.Api.Fusion
         /// Separate one-slot async locks for login and refresh, so concurrent calls that hit an
         /// expired session run one login or one refresh at a time.
         /// </summary>
-        private readonly MutexAsync _tryTryLogInLock = new MutexAsync(1);
+        private readonly MutexAsync _tryLogInLock = new MutexAsync(1);
         private readonly MutexAsync _tryRefreshTokenLock = new MutexAsync(1);
 
         public MiroTroFusionApiClient(
@@ -109,7 +109,7 @@ namespace MiroTro.Api.Fusion
 
                 //I don't use mutex C# (c# Monitor) mecanism because "lock" keyword doesn't support Reentrant cases: https://stackoverflow.com/questions/5784363/mutex-and-recursive-locking
                 //It's not possible to use a C# Lock inside a Web Call Service because mostly Web Call Service are done with ".Configure().Await()".
-                using (await _tryTryLogInLock.LockAsync())
+                using (await _tryLogInLock.LockAsync())
                 {
                     var authorizationToken = await GetAuthorizationToken();
                     // Skips a second login prompt when a concurrent caller already replaced the
@@ -268,7 +268,6 @@ namespace MiroTro.Api.Fusion
             }
 
             //3) Determine what to do based on authentication capabilities
-            var authProviderType = token.AuthProviderType;
             // Refreshing here both checks the saved token against the server and replaces it with
             // a fresh one.
             return await TryRefreshToken();

@@ -1,6 +1,7 @@
 using MiroTro.Api.Base;
 using MiroTro.Api.Base.WebApi;
 using MiroTro.Api.Base.WebApi.Configuration;
+using MiroTro.Api.Fusion.ServiceProxy;
 using MiroTro.Api.Fusion.ServiceProxy.Admin.Groups;
 using MiroTro.Api.Fusion.ServiceProxy.Admin.Permissions;
 using MiroTro.Api.Fusion.ServiceProxy.Admin.User;
@@ -83,7 +84,7 @@ namespace MiroTro.Api.Fusion
                 new UserPermissionAdministrationAppServiceProxy(apiClient),
                 new UserGroupPermissionAdministrationAppServiceProxy(apiClient),
                 new AdminUserAppServiceProxy(apiClient),
-                new MiroTro.Api.Fusion.ServiceProxy.CsvAppServiceProxy(csvApiClient),
+                new CsvAppServiceProxy(csvApiClient),
                 new ReactionsAppServiceProxy(apiClient),
                 new CalendarAppServiceProxy(apiClient),
                 new FusionApiKeyAppServiceProxy(apiClient),

@@ -4,6 +4,8 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using MiroTro.Api.Base.WebApi;
 using MiroTro.Api.Base.WebApi.Configuration;
+using MiroTro.App.Base.Api;
+using MiroTro.App.Base.Dto;
 using MiroTro.App.Fusion.Dto.Sessions;
 
 namespace MiroTro.Api.Fusion
@@ -47,7 +49,7 @@ namespace MiroTro.Api.Fusion
             return _httpClient;
         }
 
-        protected override string GetRequestUri(MiroTro.App.Base.Api.IApplicationService service,
+        protected override string GetRequestUri(IApplicationService service,
             QueryBuilder queryBuilder, string methodName)
         {
             throw new NotImplementedException();
@@ -102,7 +104,7 @@ namespace MiroTro.Api.Fusion
                     }
 
                     // Login failure status code
-                    if (response.StatusCode == (HttpStatusCode)470)
+                    if (response.StatusCode == (HttpStatusCode)LoginError.HttpStatusCode)
                     {
                         // If parsing fails, loginError is left at its default and the exception is
                         // thrown with it regardless.
@@ -112,8 +114,8 @@ namespace MiroTro.Api.Fusion
 
                     // Every other failure, including an unauthorized reply that was not retried,
                     // is reported with whatever ValidationError the body yields.
-                    TryJsonStringToObject<MiroTro.App.Base.Dto.ValidationError>(
-                        responseContentAsString, out MiroTro.App.Base.Dto.ValidationError validationError);
+                    TryJsonStringToObject<ValidationError>(
+                        responseContentAsString, out ValidationError validationError);
 
                     throw new OpenApiRemoteCallErrorException(
                         requestUri, response.StatusCode, validationError);

@@ -14,7 +14,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy
     /// Builds GET paths for the CSV endpoints by reusing the route roots of the JSON proxies, so
     /// both proxies follow any change to a root.
     /// </summary>
-    internal class CsvAppServiceProxy : MiroTro.App.Fusion.Api.ICsvAppService
+    internal class CsvAppServiceProxy : ICsvAppService
     {
         /// <summary>
         /// These are read once, when the type initializes, from the other proxies' Root values.

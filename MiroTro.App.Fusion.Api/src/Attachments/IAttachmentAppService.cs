@@ -7,8 +7,7 @@ using System.Threading.Tasks;
 namespace MiroTro.App.Fusion.Api.Attachments
 {
     /// <summary>
-    /// Attachments are identified by a Guid; the parameter is named announcementId but takes the
-    /// attachment identifier.
+    /// Attachments are identified by a Guid.
     /// </summary>
     public interface IAttachmentAppService : IApplicationService
     {
@@ -16,6 +15,6 @@ namespace MiroTro.App.Fusion.Api.Attachments
         /// The caller supplies the file name alongside the content stream.
         /// </summary>
         Task<AttachmentInfoDto> CreateAttachment(string fileName, Stream stream);
-        Task<AttachmentInfoDto> GetAttachmentInfo(Guid announcementId);
+        Task<AttachmentInfoDto> GetAttachmentInfo(Guid attachmentId);
     }
 }

@@ -34,7 +34,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.FusionIdentity
         /// <inheritdoc />
         public Task<FusionIdentitySettingsDto> GetSettings()
         {
-            return _client.Send< FusionIdentitySettingsDto>(HttpMethodType.Get, $"{Root}");
+            return _client.Send<FusionIdentitySettingsDto>(HttpMethodType.Get, $"{Root}");
         }
 
         /// <inheritdoc />

@@ -6,6 +6,7 @@ using MiroTro.App.Base.Dto;
 using MiroTro.App.Fusion.Api.Resources;
 using MiroTro.App.Fusion.Dto.Groups;
 using MiroTro.App.Fusion.Dto.Resources;
+using MiroTro.App.Fusion.Dto.Tasks;
 
 namespace MiroTro.Api.Fusion.ServiceProxy.Resources
 {
@@ -46,7 +47,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Resources
                                                                  List<int> resourceGroupIds = null, List<int> resourceManagerIds = null,
                                                                  List<string> resourceNames = null, List<ResourceAssignedFilterType> resourceAssigned = null,
                                                                  bool useExpandedTimes = false, int? groupByResourceNamesProjectTemplateId = null,
-                                                                 MiroTro.App.Fusion.Dto.Tasks.ResourceFiltersBaseDto filter = null, bool? isProjectTemplate = null)
+                                                                 ResourceFiltersBaseDto filter = null, bool? isProjectTemplate = null)
         {
             // The query keys come from nameof, so renaming a parameter also renames the key sent
             // to the server. Keep parameter names in step with what the server expects. Paging
@@ -70,7 +71,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Resources
                                                                                                                 .Add(nameof(resourceAssigned), resourceAssigned)
                                                                                                                 .Add(nameof(useExpandedTimes), useExpandedTimes)
                                                                                                                 .Add(nameof(groupByResourceNamesProjectTemplateId), groupByResourceNamesProjectTemplateId)
-                                                                                                                .Add(nameof(filter), (object)filter)
+                                                                                                                .Add(nameof(filter), filter)
                                                                                                                 .Add(nameof(isProjectTemplate), isProjectTemplate)
                                                                                                                 .Build()}");
         }

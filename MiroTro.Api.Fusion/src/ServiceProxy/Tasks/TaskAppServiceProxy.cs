@@ -56,41 +56,38 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Tasks
             bool? isBacklogTask = null, bool? hasConstraint = null, TaskFiltersBaseDto filter = null,
             List<int> customFieldIds = null, List<int> customSorts = null, bool? isProjectTemplate = null)
         {
-            // The list casts pick the collection overload of Add, and the cast of filter to object
-            // picks the general one. Without these casts a List could bind to a different
-            // overload.
             var qb = QueryBuilder.Create()
                 .Add(nameof(maxResults), maxResults)
                 .Add(nameof(viewId), viewId)
                 .Add(nameof(skip), skip)
-                .Add(nameof(dataFields), (ICollection<TaskDetailsField>)dataFields)
-                .Add(nameof(sorts), (ICollection<TaskViewSort>)sorts)
+                .Add(nameof(dataFields), dataFields)
+                .Add(nameof(sorts), sorts)
                 .Add(nameof(searchText), searchText)
                 .Add(nameof(hasChecklist), hasChecklist)
-                .Add(nameof(eligibility), (ICollection<TaskEligibleFilterType>)eligibility)
-                .Add(nameof(taskTypes), (ICollection<TaskTypeFilterType>)taskTypes)
-                .Add(nameof(taskStates), (ICollection<TaskStateFilterType>)taskStates)
-                .Add(nameof(organizationIds), (ICollection<int>)organizationIds)
-                .Add(nameof(projectGroupIds), (ICollection<int>)projectGroupIds)
-                .Add(nameof(projectManagerIds), (ICollection<int>)projectManagerIds)
-                .Add(nameof(projectIds), (ICollection<int>)projectIds)
-                .Add(nameof(resourceNames), (ICollection<string>)resourceNames)
-                .Add(nameof(resourceGroupIds), (ICollection<int>)resourceGroupIds)
-                .Add(nameof(resourceManagerIds), (ICollection<int>)resourceManagerIds)
-                .Add(nameof(taskGroupIds), (ICollection<int>)taskGroupIds)
-                .Add(nameof(taskManagerIds), (ICollection<int>)taskManagerIds)
-                .Add(nameof(assignedUserIds), (ICollection<int>)assignedUserIds)
-                .Add(nameof(updaterUserIds), (ICollection<int>)updaterUserIds)
-                .Add(nameof(endpointTaskIds), (ICollection<int>)endpointTaskIds)
-                .Add(nameof(taskIds), (ICollection<int>)taskIds)
+                .Add(nameof(eligibility), eligibility)
+                .Add(nameof(taskTypes), taskTypes)
+                .Add(nameof(taskStates), taskStates)
+                .Add(nameof(organizationIds), organizationIds)
+                .Add(nameof(projectGroupIds), projectGroupIds)
+                .Add(nameof(projectManagerIds), projectManagerIds)
+                .Add(nameof(projectIds), projectIds)
+                .Add(nameof(resourceNames), resourceNames)
+                .Add(nameof(resourceGroupIds), resourceGroupIds)
+                .Add(nameof(resourceManagerIds), resourceManagerIds)
+                .Add(nameof(taskGroupIds), taskGroupIds)
+                .Add(nameof(taskManagerIds), taskManagerIds)
+                .Add(nameof(assignedUserIds), assignedUserIds)
+                .Add(nameof(updaterUserIds), updaterUserIds)
+                .Add(nameof(endpointTaskIds), endpointTaskIds)
+                .Add(nameof(taskIds), taskIds)
                 .Add(nameof(includeAllAssignments), includeAllAssignments)
                 .Add(nameof(hasAssignmentPriority), hasAssignmentPriority)
                 .Add(nameof(summaryTaskId), summaryTaskId)
                 .Add(nameof(isPendingScheduleChange), isPendingScheduleChange)
                 .Add(nameof(isBacklogTask), isBacklogTask)
-                .Add(nameof(customFieldIds), (ICollection<int>)customFieldIds)
-                .Add(nameof(filter), (object)filter)
-                .Add(nameof(customSorts), (ICollection<int>)customSorts)
+                .Add(nameof(customFieldIds), customFieldIds)
+                .Add(nameof(filter), filter)
+                .Add(nameof(customSorts), customSorts)
                 .Add(nameof(isProjectTemplate), isProjectTemplate);
 
             // The query string is always appended, even when every filter is null, so the URL can
@@ -114,7 +111,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Tasks
         public Task<TaskDetailsDto> CreateTask(TaskDetailsPostDto request, List<TaskDetailsField> dataFields = null)
         {
             var qb = QueryBuilder.Create()
-                .Add(nameof(dataFields), (ICollection<TaskDetailsField>) dataFields);
+                .Add(nameof(dataFields), dataFields);
             
             return _client.Send<TaskDetailsDto>(HttpMethodType.Post, $"{Root}?{qb.Build()}", request);
         }
@@ -127,7 +124,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Tasks
         public Task<JobTokenResultDto> UpdateTasks(TaskDetailsBulkPatchDto request, List<int> taskIds)
         {
             var qb = QueryBuilder.Create()
-                .Add(nameof(taskIds), (ICollection<int>) taskIds);
+                .Add(nameof(taskIds), taskIds);
             
             return _client.Send<JobTokenResultDto>(HttpMethodType.Post, $"{Root}/bulk-update?{qb.Build()}", request);
         }
@@ -146,7 +143,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Tasks
         {
             var qb = QueryBuilder.Create()
                 .Add(nameof(allCustomFieldValues), allCustomFieldValues)
-                .Add(nameof(dataFields), (ICollection<TaskDetailsField>)dataFields);
+                .Add(nameof(dataFields), dataFields);
 
             return _client.Send<TaskDetailsDto>(HttpMethodType.Get, $"{Root}/{taskIdOrKey}?{qb.Build()}");
         }
@@ -156,7 +153,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Tasks
         {
             var qb = QueryBuilder.Create()
                 .Add(nameof(allCustomFieldValues), allCustomFieldValues)
-                .Add(nameof(dataFields), (ICollection<TaskDetailsField>)dataFields);
+                .Add(nameof(dataFields), dataFields);
 
             // The update goes out as PATCH, so only the fields set in the request are meant to
             // change. The response is reshaped by the same query options as GetTaskDetails.
@@ -177,12 +174,12 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Tasks
             List<int> customFieldIds = null, List<int> customSorts = null, string searchText = null)
         {
             var qb = QueryBuilder.Create()
-                .Add(nameof(dataFields), (ICollection<TaskDetailsField>)dataFields)
-                .Add(nameof(sorts), (ICollection<TaskViewSort>)sorts)
+                .Add(nameof(dataFields), dataFields)
+                .Add(nameof(sorts), sorts)
                 .Add(nameof(skip), skip)
                 .Add(nameof(maxResults), maxResults)
-                .Add(nameof(customFieldIds), (ICollection<int>)customFieldIds)
-                .Add(nameof(customSorts), (ICollection<int>)customSorts)
+                .Add(nameof(customFieldIds), customFieldIds)
+                .Add(nameof(customSorts), customSorts)
                 .Add(nameof(searchText), searchText);
 
             return _client.Send<PagedResultDto<LinkedTaskDetailsDto>>(HttpMethodType.Get, $"{Root}/{taskIdOrKey}/linked-tasks?{qb.Build()}");
@@ -204,12 +201,12 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Tasks
             var qb = QueryBuilder.Create()
                 .Add(nameof(searchText), searchText)
                 .Add(nameof(sensitivity), sensitivity)
-                .Add(nameof(dataFields), (ICollection<TaskDetailsField>)dataFields)
+                .Add(nameof(dataFields), dataFields)
                 .Add(nameof(horizon), horizon)
                 .Add(nameof(groupByImpact), groupByImpact)
                 .Add(nameof(skip), skip)
                 .Add(nameof(maxResults), maxResults)
-                .Add(nameof(customFieldIds), (ICollection<int>)customFieldIds);
+                .Add(nameof(customFieldIds), customFieldIds);
 
             return _client.Send<PagedResultDto<ImpactChainTaskDetailsDto>>(HttpMethodType.Get, $"{Root}/{taskIdOrKey}/impact-chain?{qb.Build()}");
         }
@@ -228,7 +225,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Tasks
                 .Add(nameof(updateSource), updateSource)
                 .Add(nameof(updateType), updateType)
                 .Add(nameof(sortUpdateDateAscending), sortUpdateDateAscending)
-                .Add(nameof(historyFields), (ICollection<TaskHistoryField>)historyFields);
+                .Add(nameof(historyFields), historyFields);
 
             return _client.Send<PagedResultDto<TaskHistoryRecordDto>>(HttpMethodType.Get, $"{Root}/{taskIdOrKey}/history?{qb.Build()}");
         }
@@ -242,8 +239,8 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Tasks
             List<int> customFieldIds = null)
         {
             var qb = QueryBuilder.Create()
-                .Add(nameof(dataFields), (ICollection<TaskDetailsField>)dataFields)
-                .Add(nameof(customFieldIds), (ICollection<int>)customFieldIds);
+                .Add(nameof(dataFields), dataFields)
+                .Add(nameof(customFieldIds), customFieldIds);
 
             return _client.Send<ChecklistDto>(HttpMethodType.Get, $"{Root}/{taskIdOrKey}/checklist?{qb.Build()}");
         }
@@ -266,8 +263,8 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Tasks
                 .Add(nameof(maxResults), maxResults)
                 .Add(nameof(skip), skip)
                 .Add(nameof(search), search)
-                .Add(nameof(organizationIds), (ICollection<int>)organizationIds)
-                .Add(nameof(groupIds), (ICollection<int>)groupIds);
+                .Add(nameof(organizationIds), organizationIds)
+                .Add(nameof(groupIds), groupIds);
 
             return _client.Send<PagedResultDto<OrganizationGroupDto>>(HttpMethodType.Get, $"{Root}/groups?{qb.Build()}");
         }
@@ -325,7 +322,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Tasks
         public Task DeleteTasks(List<string> taskIdsOrKeys)
         {
             var qb = QueryBuilder.Create()
-                .Add(nameof(taskIdsOrKeys), (ICollection<string>) taskIdsOrKeys);
+                .Add(nameof(taskIdsOrKeys), taskIdsOrKeys);
 
             // Unlike UpdateTasks, this returns no job token, so a caller gets no handle to follow
             // the deletion.

@@ -22,10 +22,10 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
             _client = client;
         }
 
-        public Task<AttachmentInfoDto> GetAttachmentInfo(Guid announcementId)
+        public Task<AttachmentInfoDto> GetAttachmentInfo(Guid attachmentId)
         {
             // The Guid is written into the path in its default string form.
-            return _client.Send<AttachmentInfoDto>(HttpMethodType.Get, $"{Root}/{announcementId}");
+            return _client.Send<AttachmentInfoDto>(HttpMethodType.Get, $"{Root}/{attachmentId}");
         }
 
         public Task<AttachmentInfoDto> CreateAttachment(string fileName, Stream stream)

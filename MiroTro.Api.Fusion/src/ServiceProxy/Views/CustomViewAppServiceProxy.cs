@@ -17,7 +17,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Views
     /// Proxy for the custom views and view group endpoints under Root. Each method maps to one HTTP
     /// call through IWebApiClient.
     /// </summary>
-    public class CustomViewAppServiceProxy : MiroTro.App.Fusion.Api.Views.ICustomViewAppService
+    public class CustomViewAppServiceProxy : ICustomViewAppService
     {
         private static string Root { get; } = "api/v1/custom-views";
         private readonly IWebApiClient _client;
