@@ -8,10 +8,7 @@ namespace MiroTro.App.Base.Dto
     {
         TPrimaryKey Id { get; set; }
     }
-}
 
-namespace MiroTro.App.Base.Dto
-{
     /// <summary>
     /// Shortcut for DTOs whose key is an int.
     /// </summary>

@@ -7,6 +7,6 @@ public class LimitedResultRequestDto : ILimitedResultRequest
     /// <summary>
     /// Defaults to 10 results; 0 or more than 3000 fails validation.
     /// </summary>
-    [Range(1, 3000)]
-    public virtual int MaxResultCount { get; set; } = 10;
+    [Range(1, MiroTroConsts.PageMaxResultCount)]
+    public virtual int MaxResultCount { get; set; } = MiroTroConsts.DefaultMaxResultCount;
 }

@@ -7,6 +7,6 @@ public class PagedResultRequestDto : LimitedResultRequestDto, IPagedResultReques
     /// <summary>
     /// Skip count must not be negative; the upper bound is int.MaxValue.
     /// </summary>
-    [Range(0, 2147483647)]
+    [Range(0, int.MaxValue)]
     public virtual int SkipCount { get; set; }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Text.RegularExpressions;
+using MiroTro.Data.Model.Common.Users;
 
 namespace MiroTro.App.Base.Dto
 {
@@ -38,7 +39,7 @@ namespace MiroTro.App.Base.Dto
 
             // Check length
             var nameLength = name.Length;
-            if (nameLength < 3 || nameLength > 255)
+            if (nameLength < UserConstants.MinUserNameLength || nameLength > UserConstants.MaxUserNameLength)
             {
                 return false;
             }

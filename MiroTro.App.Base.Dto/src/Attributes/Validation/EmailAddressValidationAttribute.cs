@@ -60,9 +60,9 @@ public class EmailAddressValidationAttribute : DataTypeAttribute
             return false;
         }
 
-        if (email.Length > 255)
+        if (email.Length > MiroTroConsts.EmailMaxLength)
         {
-            _failureMessage = $"Email address has exceeded the maximum length of {255} characters.";
+            _failureMessage = $"Email address has exceeded the maximum length of {MiroTroConsts.EmailMaxLength} characters.";
             return false;
         }
 
