@@ -128,7 +128,7 @@ namespace MiroTro.App.Fusion.Api.Tasks
             string searchText = null,
             ImpactChainSensitivity? sensitivity = null,
             List<TaskDetailsField> dataFields = null,
-            HorizonType? relativeHorizonFilter = null,
+            HorizonType? horizon = null,
             bool? groupByImpact = false,
             int skip = 0,
             int? maxResults = 10,
