@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common;
 
 namespace MiroTro.App.Fusion.Dto
 {
@@ -11,19 +12,19 @@ namespace MiroTro.App.Fusion.Dto
     /// <summary>
     /// Number of days in a month.
     /// </summary>
-    [Range(1, 100)]
+    [Range(DurationOptionsConstants.MinDaysPerMonth, DurationOptionsConstants.MaxDaysPerMonth)]
     public int DaysPerMonth { get; set; }
 
     /// <summary>
     /// Number of minutes in a day.
     /// </summary>
-    [Range(1, 1440)]
+    [Range(DurationOptionsConstants.MinMinutesPerDay, DurationOptionsConstants.MaxMinutesPerDay)]
     public int MinutesPerDay { get; set; }
 
     /// <summary>
     /// Number of minutes in a week.
     /// </summary>
-    [Range(1, 10080)]
+    [Range(DurationOptionsConstants.MinMinutesPerWeek, DurationOptionsConstants.MaxMinutesPerWeek)]
     public int MinutesPerWeek { get; set; }
   }
 }

@@ -1,3 +1,4 @@
+using MiroTro.Data.Model.Common.Announcements;
 namespace MiroTro.App.Fusion.Dto.Announcements
 {
     using System;
@@ -10,7 +11,7 @@ namespace MiroTro.App.Fusion.Dto.Announcements
         /// Required plus StringLength: null fails, and over 100 characters fails.
         /// </summary>
         [Required]
-        [StringLength(100)]
+        [StringLength(AnnouncementConstants.MaxTitleLength)]
         public string? Title
         {
             get;
@@ -18,7 +19,7 @@ namespace MiroTro.App.Fusion.Dto.Announcements
         }
 
         [Required]
-        [StringLength(1000)]
+        [StringLength(AnnouncementConstants.MaxContentLength)]
         public string? Content
         {
             get;
@@ -58,7 +59,7 @@ namespace MiroTro.App.Fusion.Dto.Announcements
     public class AnnouncementNotificationDto : EntityDto
     {
         [Required]
-        [StringLength(100)]
+        [StringLength(AnnouncementConstants.MaxTitleLength)]
         public string? Title
         {
             get;
@@ -66,7 +67,7 @@ namespace MiroTro.App.Fusion.Dto.Announcements
         }
 
         [Required]
-        [StringLength(1000)]
+        [StringLength(AnnouncementConstants.MaxContentLength)]
         public string? Content
         {
             get;
@@ -100,14 +101,14 @@ namespace MiroTro.App.Fusion.Dto.Announcements
     /// </summary>
     public class AnnouncementPatchDto
     {
-        [StringLength(100)]
+        [StringLength(AnnouncementConstants.MaxTitleLength)]
         public string? Title
         {
             get;
             set;
         }
 
-        [StringLength(1000)]
+        [StringLength(AnnouncementConstants.MaxContentLength)]
         public string? Content
         {
             get;

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto;
 using MiroTro.App.Base.Dto.Validation;
+using MiroTro.Data.Model.Common.Resources;
 
 namespace MiroTro.App.Fusion.Dto.Calendars
 {
@@ -12,7 +13,7 @@ namespace MiroTro.App.Fusion.Dto.Calendars
     {
         [ProjectName]
         [TrimString]
-        [MaxLength(127)]
+        [MaxLength(CalendarConstants.MaxExceptionNameLength)]
         public string Name { get; set; }
 
         /// <summary>

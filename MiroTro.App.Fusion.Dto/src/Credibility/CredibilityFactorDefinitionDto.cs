@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using MiroTro.Entities;
+using MiroTro.Data.Model.Common.Credibility;
 
 namespace MiroTro.App.Fusion.Dto.Credibility
 {
@@ -13,10 +14,10 @@ namespace MiroTro.App.Fusion.Dto.Credibility
         /// <summary>
         /// Points deducted per occurrence, capped overall by Max.
         /// </summary>
-        [Range(1, 100)]
+        [Range(CredibilityConstants.RangeMinValue, CredibilityConstants.RangeMaxValue)]
         public int PerInstance { get; set; }
 
-        [Range(1, 100)]
+        [Range(CredibilityConstants.RangeMinValue, CredibilityConstants.RangeMaxValue)]
         public int Max { get; set; }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto;
 using MiroTro.App.Fusion.Dto.Users;
+using MiroTro.Data.Model.Common.Credibility;
 
 namespace MiroTro.App.Fusion.Dto.Credibility
 {
@@ -20,7 +21,7 @@ namespace MiroTro.App.Fusion.Dto.Credibility
         [UserDateTimeZone]
         public DateTime UpdateDate { get; set; }
 
-        [MaxLength(1000000)]
+        [MaxLength(CredibilityConstants.MaxDescriptionLength)]
         public string Description { get; set; }
 
         /// <summary>

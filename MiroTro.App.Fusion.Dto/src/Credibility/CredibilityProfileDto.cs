@@ -1,6 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto;
 using static MiroTro.App.Base.Dto.SharedMaxStringLength;
+using MiroTro.Data.Model.Common.Credibility;
 
 namespace MiroTro.App.Fusion.Dto.Credibility
 {
@@ -23,7 +24,7 @@ namespace MiroTro.App.Fusion.Dto.Credibility
         /// <summary>
         /// Threshold between 1 and 100 used to compare the score against.
         /// </summary>
-        [Range(1, 100)]
+        [Range(CredibilityConstants.RangeMinValue, CredibilityConstants.RangeMaxValue)]
         public int WarningThreshold { get; set; }
     }
 }

@@ -38,7 +38,7 @@ namespace MiroTro.App.Fusion.Dto.CustomFields
         [SwaggerReadOnly]
         public bool HasSelectionList { get; set; }
 
-        [StringLength(1000000)]
+        [StringLength(CustomFieldConstants.MaxDescriptionLength)]
         public string Description { get; set; }
 
         /// <summary>

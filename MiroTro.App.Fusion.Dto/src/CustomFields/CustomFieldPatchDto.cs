@@ -20,7 +20,7 @@ namespace MiroTro.App.Fusion.Dto.CustomFields
         public bool? IsFusionUpdateAllowed { get; set; }
         public bool? IsAllProject { get; set; }
 
-        [StringLength(1000000)]
+        [StringLength(CustomFieldConstants.MaxDescriptionLength)]
         public string Description { get; set; }
 
         [StringLength(Name255Length, MinimumLength = 1)]

@@ -3,6 +3,7 @@ using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto;
 using MiroTro.Entities;
 using static MiroTro.App.Base.Dto.SharedMaxStringLength;
+using MiroTro.Data.Model.Common.CustomFields;
 
 namespace MiroTro.App.Fusion.Dto.CustomFields
 {
@@ -31,7 +32,7 @@ namespace MiroTro.App.Fusion.Dto.CustomFields
         [StringLength(Name255Length)]
         public string TextValue { get; set; }
 
-        [StringLength(1000000)]
+        [StringLength(CustomFieldConstants.MaxTextMultiLineValueLength)]
         public string TextMultiLineValue { get; set; }
     }
 }

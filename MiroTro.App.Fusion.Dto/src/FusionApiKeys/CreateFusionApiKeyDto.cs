@@ -1,5 +1,6 @@
 using MiroTro.Data.Model.Common.FusionApiKey;
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common.Auth;
 
 namespace MiroTro.App.Fusion.Dto.FusionApiKeys
 {
@@ -10,12 +11,12 @@ namespace MiroTro.App.Fusion.Dto.FusionApiKeys
     {
         public FusionApiKeyExpiration Expiration { get; set; }
         [Required]
-        [StringLength(50, MinimumLength = 1)]
+        [StringLength(FusionApiKeyConstants.MaxApiKeyNameLength, MinimumLength = FusionApiKeyConstants.MinApiKeyNameLength)]
         public string Name { get; set; }
         /// <summary>
         /// Up to 500 characters; may be null.
         /// </summary>
-        [MaxLength(500)]
+        [MaxLength(FusionApiKeyConstants.MaxApiKeyDescriptionLength)]
         public string Description { get; set; }
     }
 }

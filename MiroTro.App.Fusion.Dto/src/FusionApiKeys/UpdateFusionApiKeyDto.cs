@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common.Auth;
 
 namespace MiroTro.App.Fusion.Dto.FusionApiKeys
 {
@@ -8,9 +9,9 @@ namespace MiroTro.App.Fusion.Dto.FusionApiKeys
     public class UpdateFusionApiKeyDto
     {
         [Required]
-        [StringLength(50, MinimumLength = 1)]
+        [StringLength(FusionApiKeyConstants.MaxApiKeyNameLength, MinimumLength = FusionApiKeyConstants.MinApiKeyNameLength)]
         public string Name { get; set; }
-        [MaxLength(500)]
+        [MaxLength(FusionApiKeyConstants.MaxApiKeyDescriptionLength)]
         public string Description { get; set; }
     }
 }

@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto;
+using MiroTro.Data.Model.Common.FusionIdentity;
 
 namespace MiroTro.App.Fusion.Dto.FusionIdentity
 {
@@ -27,18 +28,18 @@ namespace MiroTro.App.Fusion.Dto.FusionIdentity
         /// Trimmed first, then limited to 25 characters.
         /// </summary>
         [TrimString]
-        [StringLength(25)]
+        [StringLength(FusionIdentityAuthSettingConstants.MaxDisplayNameLength)]
         public string DisplayName { get; set; }
 
         [TrimString]
-        [StringLength(128)]
+        [StringLength(FusionIdentityAuthSettingConstants.MaxClientIdLength)]
         public string ClientId { get; set; }
 
         /// <summary>
         /// Trimmed first, then limited to 128 characters.
         /// </summary>
         [TrimString]
-        [StringLength(128)]
+        [StringLength(FusionIdentityAuthSettingConstants.MaxClientSecretLength)]
         public string ClientSecret { get; set; }
     }
 
@@ -55,7 +56,7 @@ namespace MiroTro.App.Fusion.Dto.FusionIdentity
     public class MicrosoftAccountFusionIdentityAuthSettingsPatchDto : AccountFusionIdentityAuthSettingsPatchDto
     {
         [TrimString]
-        [StringLength(64)]
+        [StringLength(FusionIdentityAuthSettingConstants.MaxMicrosoftTenantIdLength)]
         public string TenantId { get; set; }
     }
 
@@ -65,7 +66,7 @@ namespace MiroTro.App.Fusion.Dto.FusionIdentity
     public class OktaAccountFusionIdentityAuthSettingsPatchDto : AccountFusionIdentityAuthSettingsPatchDto
     {
         [TrimString]
-        [StringLength(256)]
+        [StringLength(FusionIdentityAuthSettingConstants.MaxOktaDomainLength)]
         [RegularExpression("^https://.*", ErrorMessage = "The Okta Domain should start with https://")]
         public string OktaDomain { get; set; }
     }

@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common.PceSystem;
 
 namespace MiroTro.App.Fusion.Dto.FusionSystem
 {
@@ -10,25 +11,25 @@ namespace MiroTro.App.Fusion.Dto.FusionSystem
         /// <summary>
         /// RSD, red start % range between 0 to 100
         /// </summary>
-        [Range(0, 100)]
+        [Range(SystemSettingConstants.MinRedZoneProjectStart, SystemSettingConstants.MaxRedZoneProjectEnd)]
         public int FeverChartZoneRedStart { get; set; }
 
         /// <summary>
         /// RFD, red finish % range between 0 to 100
         /// </summary>
-        [Range(0, 100)]
+        [Range(SystemSettingConstants.MinRedZoneProjectStart, SystemSettingConstants.MaxRedZoneProjectEnd)]
         public int FeverChartZoneRedFinish { get; set; }
 
         /// <summary>
         /// YSD, yellow start % range between 0 to 100
         /// </summary>
-        [Range(0, 100)]
+        [Range(SystemSettingConstants.MinYellowZoneProjectStart, SystemSettingConstants.MaxYellowZoneProjectEnd)]
         public int FeverChartZoneYellowStart { get; set; }
 
         /// <summary>
         /// YFD, yellow finish % range between 0 to 100
         /// </summary>
-        [Range(0, 100)]
+        [Range(SystemSettingConstants.MinYellowZoneProjectStart, SystemSettingConstants.MaxYellowZoneProjectEnd)]
         public int FeverChartZoneYellowFinish { get; set; }
     }
 

@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Fusion.Dto.Users;
+using MiroTro.Data.Model.Common.Groups;
 
 namespace MiroTro.App.Fusion.Dto.Groups
 {
@@ -8,7 +9,7 @@ namespace MiroTro.App.Fusion.Dto.Groups
     /// </summary>
     public class GroupDetailsBaseDto : GroupDto
     {
-        [StringLength(1000000)]
+        [StringLength(GroupConstants.MaxDescriptionLength)]
         public string Description { get; set; }
         /// <summary>
         /// Required has no effect on a non-nullable int, which always has a value.

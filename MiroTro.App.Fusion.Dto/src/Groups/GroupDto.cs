@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto;
+using MiroTro.Data.Model.Common.Groups;
 
 namespace MiroTro.App.Fusion.Dto.Groups
 {
@@ -9,7 +10,7 @@ namespace MiroTro.App.Fusion.Dto.Groups
     public class GroupDto : EntityDto
     {
         [Required]
-        [StringLength(255, MinimumLength = 1)]
+        [StringLength(GroupConstants.MaxNameLength, MinimumLength = GroupConstants.MinNameLength)]
         public string Name { get; set; }
     }
 }

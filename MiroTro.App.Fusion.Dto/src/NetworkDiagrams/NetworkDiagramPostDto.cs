@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto;
+using MiroTro.Data.Model.Common.Projects.Diagrams;
 
 namespace MiroTro.App.Fusion.Dto.NetworkDiagrams
 {
@@ -16,7 +17,7 @@ namespace MiroTro.App.Fusion.Dto.NetworkDiagrams
         [Required]
         [ProjectName]
         [TrimString]
-        [StringLength(255, MinimumLength = 1)]
+        [StringLength(NetworkDiagramConstants.MaxNameLength, MinimumLength = NetworkDiagramConstants.MinNameLength)]
         public string Name { get; set; }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Fusion.Dto.Tasks;
 using MiroTro.Entities;
+using MiroTro.Data.Model.Common.Tasks;
 
 namespace MiroTro.App.Fusion.Dto.NetworkDiagrams
 {
@@ -21,7 +22,7 @@ namespace MiroTro.App.Fusion.Dto.NetworkDiagrams
         /// breaks, so "  " and "\n" are rejected.
         /// </summary>
         [RegularExpression("[\\s\\S]*\\S[\\s\\S]*", ErrorMessage = "Task name cannot be empty or contain only whitespaces")]
-        [StringLength(255, MinimumLength = 1)]
+        [StringLength(TaskConstants.MaxNameLength, MinimumLength = TaskConstants.MinNameLength)]
         public string Name { get; set; }
         
         public TaskDurationUpdateDto Duration { get; set; }
@@ -40,7 +41,7 @@ namespace MiroTro.App.Fusion.Dto.NetworkDiagrams
         /// <summary>
         /// Caps the comment at one million characters.
         /// </summary>
-        [MaxLength(1000000)]
+        [MaxLength(TaskConstants.MaxTextFieldLength)]
         public string StatusComment { get; set; }
         
         public AssignedUserUpdateDto AssignedUser { get; set; }

@@ -1,5 +1,6 @@
 using MiroTro.App.Base.Dto;
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common;
 
 namespace MiroTro.App.Fusion.Dto.Organizations
 {
@@ -16,7 +17,7 @@ namespace MiroTro.App.Fusion.Dto.Organizations
 		/// Name of 1 to 128 characters; not trimmed first.
 		/// </summary>
 		[Required]
-		[StringLength( 128, MinimumLength = 1 )]
+		[StringLength( OrganizationConstants.MaxOrganizationName, MinimumLength = OrganizationConstants.MinOrganizationName )]
 		public string Name { get; set; }
 	}
 }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto;
 using MiroTro.App.Fusion.Dto.CustomFields;
+using MiroTro.Data.Model.Common.Resources;
 
 namespace MiroTro.App.Fusion.Dto.Resources
 {
@@ -17,7 +18,7 @@ namespace MiroTro.App.Fusion.Dto.Resources
 		/// </summary>
 		[RegularExpression( @"^[^,;\[\]]+$", ErrorMessage = "Resource name cannot be empty or contain only whitespaces" )]
 		[TrimString]
-		[StringLength( 255, MinimumLength = 1 )]
+		[StringLength( ResourceConstants.MaxNameLength, MinimumLength = ResourceConstants.MinNameLength )]
 		public string Name { get; set; }
 
 		/// <summary>

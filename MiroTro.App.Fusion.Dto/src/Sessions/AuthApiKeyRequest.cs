@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common.Auth;
 
 namespace MiroTro.App.Fusion.Dto.Sessions
 {
@@ -11,7 +12,7 @@ namespace MiroTro.App.Fusion.Dto.Sessions
         /// Unique key associated with an account.
         /// </summary>
         [Required]
-        [StringLength(32)]
+        [StringLength(FusionApiKeyConstants.ApiKeyLength)]
         public string ApiKey { get; set; }
     }
 }

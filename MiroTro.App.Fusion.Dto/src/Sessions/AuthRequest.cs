@@ -2,6 +2,7 @@ using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto.Attributes;
 
 using MiroTro.App.Base.Dto.Attributes.Validation;
+using MiroTro.Data.Model.Common.Users;
 
 namespace MiroTro.App.Fusion.Dto.Sessions
 {
@@ -14,14 +15,14 @@ namespace MiroTro.App.Fusion.Dto.Sessions
         /// Unique user name. Min 3 chars max 255.
         /// </summary>
         [Required]
-        [StringLength(255, MinimumLength = 3)]
+        [StringLength(UserConstants.MaxUserNameLength, MinimumLength = UserConstants.MinUserNameLength)]
         public string Username { get; set; }
 
         /// <summary>
         /// Account password.
         /// </summary>
         [Required]
-        [StringLength(255)]
+        [StringLength(UserConstants.MaxPasswordLength)]
         public string Password { get; set; }
     }
 }

@@ -2,6 +2,7 @@ using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto.Attributes;
 
 using MiroTro.App.Base.Dto.Attributes.Validation;
+using MiroTro.Data.Model.Common.Users;
 
 namespace MiroTro.App.Fusion.Dto.Sessions
 {
@@ -14,7 +15,7 @@ namespace MiroTro.App.Fusion.Dto.Sessions
         /// A new password. Same rules apply as for  'Password'. 
         /// </summary>
         [Required]
-        [StringLength(255)]
+        [StringLength(UserConstants.MaxPasswordLength)]
         public string NewPassword { get; set; }
     }
 }

@@ -2,6 +2,7 @@ using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto.Attributes;
 
 using MiroTro.App.Base.Dto.Attributes.Validation;
+using MiroTro.Data.Model.Common.Users;
 
 namespace MiroTro.App.Fusion.Dto.Sessions
 {
@@ -12,7 +13,7 @@ namespace MiroTro.App.Fusion.Dto.Sessions
     public class ForgotPasswordChangeRequestDto : ValidatePasswordChangeRequestDto
     {
         [Required]
-        [StringLength(255, MinimumLength = 4)]
+        [StringLength(UserConstants.MaxPasswordLength, MinimumLength = UserConstants.MinPasswordLength)]
         public string NewPassword { get; set; }
     }
 }

@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto.Attributes;
+using MiroTro.Data.Model.Common.Users;
 
 namespace MiroTro.App.Fusion.Dto.Sessions
 {
@@ -9,7 +10,7 @@ namespace MiroTro.App.Fusion.Dto.Sessions
     public class ForgotPasswordRequestDto
     {
         [Required]
-        [StringLength(255, MinimumLength = 3)]
+        [StringLength(UserConstants.MaxUserNameLength, MinimumLength = UserConstants.MinUserNameLength)]
         public string Username { get; set; }
     }
 }

@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto.Attributes;
+using MiroTro.Data.Model.Common.PceSystem;
 
 namespace MiroTro.App.Fusion.Dto.Setup
 {
@@ -13,21 +14,21 @@ namespace MiroTro.App.Fusion.Dto.Setup
         /// In IP V6 address will have a max length of 39 chars.
         /// </summary>
         [Required]
-        [StringLength(39, MinimumLength = 1)]
+        [StringLength(IpWhitelistConstants.MaxIpAdressLength, MinimumLength = IpWhitelistConstants.MinIpAdressLength)]
         public string FromIpAddress { get; set; }
 
         /// <summary>
         /// In IP V6 address will have a max length of 39 chars.
         /// </summary>
         [Required]
-        [StringLength(39, MinimumLength = 1)]
+        [StringLength(IpWhitelistConstants.MaxIpAdressLength, MinimumLength = IpWhitelistConstants.MinIpAdressLength)]
         public string ToIpAddress { get; set; }
 
         /// <summary>
         /// Description may be empty but is capped at 128 characters.
         /// </summary>
         [RequiredEmpty]
-        [MaxLength(128)]
+        [MaxLength(IpWhitelistConstants.MaxDescriptionLength)]
         public string Description { get; set; }
     }
 }

@@ -6,6 +6,7 @@ using MiroTro.App.Fusion.Dto.Credibility;
 using MiroTro.App.Fusion.Dto.FusionSystem;
 using MiroTro.App.Fusion.Dto.Users;
 using MiroTro.Entities;
+using MiroTro.Data.Model.Common.PceSystem;
 
 namespace MiroTro.App.Fusion.Dto.Setup
 {
@@ -29,32 +30,32 @@ namespace MiroTro.App.Fusion.Dto.Setup
         /// <summary>
         /// Zero backup files is allowed; at most five.
         /// </summary>
-        [Range(0, 5)]
+        [Range(SystemSettingConstants.MinBackupFilesPerProject, SystemSettingConstants.MaxBackupFilesPerProject)]
         public int? MaxBackupFiles { get; set; }
         /// <summary>
         /// Sizes are in kilobytes, so 102400 KB is a 100 MB ceiling; zero is rejected.
         /// </summary>
-        [Range(1d, 102400d)]
+        [Range(SystemSettingConstants.MinProjectFileSizeInKb, SystemSettingConstants.MaxProjectFileSizeInKb)]
         public int? MaxProjectFileSizeInKB { get; set; }
-        [Range(1d, 102400d)]
+        [Range(SystemSettingConstants.MinAttachmentFileSizeInKB, SystemSettingConstants.MaxAttachmentFileSizeInKB)]
         public int? MaxAttachmentFileSizeInKB { get; set; }
         public int? MaxPasswordAgeInDays { get; set; }
         /// <summary>
         /// Range checks skip null, so the bound applies only when a value is sent.
         /// </summary>
-        [Range(4, 20)]
+        [Range(SystemSettingConstants.MinPasswordLength, SystemSettingConstants.MaxPasswordLength)]
         public int? MinPasswordLength { get; set; }
         public bool? IsStrongPasswordRequired { get; set; }
         /// <summary>
         /// Trimming runs with the length check, so surrounding spaces should not count towards the
         /// limit.
         /// </summary>
-        [StringLength(255)]
+        [StringLength(SystemSettingConstants.MaxCompanyNameLength)]
         [TrimString]
         public string CompanyName { get; set; }
         [TrimString]
         [EmailAddressValidation]
-        [StringLength(100)]
+        [StringLength(SystemSettingConstants.MaxSupportEmailAddressLength)]
         public string SupportEmail { get; set; }
         public DateFormatContainerDto DefaultDateFormat { get; set; }
         public FeverChartZoneInfoDto FeverChartZoneInfo { get; set; }

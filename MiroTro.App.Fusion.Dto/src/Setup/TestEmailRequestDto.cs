@@ -2,6 +2,7 @@ using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto;
 using MiroTro.App.Base.Dto.Attributes;
 using MiroTro.App.Base.Dto.Attributes.Validation;
+using MiroTro.Data.Model.Common.Users;
 
 namespace MiroTro.App.Fusion.Dto.Setup
 {
@@ -13,7 +14,7 @@ namespace MiroTro.App.Fusion.Dto.Setup
         [TrimString]
         [RequiredEmpty]
         [EmailAddressValidation]
-        [StringLength(255, MinimumLength = 5)]
+        [StringLength(UserConstants.MaxEmailAddressLength, MinimumLength = UserConstants.MinEmailAddressLength)]
         public string Email { get; set; }
     }
 }

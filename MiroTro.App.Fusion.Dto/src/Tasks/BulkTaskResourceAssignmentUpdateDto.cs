@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto.Attributes;
+using MiroTro.Data.Model.Common.Resources;
 
 namespace MiroTro.App.Fusion.Dto.Tasks
 {
@@ -10,7 +11,7 @@ namespace MiroTro.App.Fusion.Dto.Tasks
     {
         [Required]
         [RegularExpression("^[^,;\\[\\]]+$", ErrorMessage = "Resource name cannot be empty or contain only whitespaces")]
-        [StringLength(255, MinimumLength = 1)]
+        [StringLength(ResourceConstants.MaxNameLength, MinimumLength = ResourceConstants.MinNameLength)]
         public string ResourceName { get; set; }
 
         [Range(0.01, 1e7)]

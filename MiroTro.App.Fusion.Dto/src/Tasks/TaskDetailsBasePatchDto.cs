@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Fusion.Dto.CustomFields;
 using MiroTro.Entities;
+using MiroTro.Data.Model.Common.Tasks;
 
 namespace MiroTro.App.Fusion.Dto.Tasks
 {
@@ -13,11 +14,11 @@ namespace MiroTro.App.Fusion.Dto.Tasks
     {
         public TaskState? State { get; set; }
         public BlockedReasonCode? BlockedReasonCode { get; set; }
-        [MaxLength(1000000)]
+        [MaxLength(TaskConstants.MaxTextFieldLength)]
         public string StatusComment { get; set; }
         public AssignedUserUpdateDto AssignedUser { get; set; }
         public bool? IsNoLoadTask { get; set; }
-        [MaxLength(1000000)]
+        [MaxLength(TaskConstants.MaxTextFieldLength)]
         public string Notes { get; set; }
         public List<CustomFieldValueDto> CustomFieldValues { get; set; }
         public NptViewPermissionType? NptViewPermissionType { get; set; }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Fusion.Dto.RichTexts;
+using MiroTro.Data.Model.Common.Tasks;
 
 namespace MiroTro.App.Fusion.Dto.Tasks
 {
@@ -12,7 +13,7 @@ namespace MiroTro.App.Fusion.Dto.Tasks
     public class TaskDetailsPatchDto : TaskDetailsBasePatchDto
     {
         [RegularExpression("[\\s\\S]*\\S[\\s\\S]*", ErrorMessage = "Task name cannot be empty or contain only whitespaces")]
-        [StringLength(255, MinimumLength = 1)]
+        [StringLength(TaskConstants.MaxNameLength, MinimumLength = TaskConstants.MinNameLength)]
         public virtual string Name { get; set; }
         public TaskDurationUpdateDto Duration { get; set; }
         public bool? IsNoDurationTask { get; set; }

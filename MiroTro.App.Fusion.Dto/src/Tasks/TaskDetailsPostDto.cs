@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common.Tasks;
 
 namespace MiroTro.App.Fusion.Dto.Tasks
 {
@@ -9,7 +10,7 @@ namespace MiroTro.App.Fusion.Dto.Tasks
     {
         [Required]
         [RegularExpression("[\\s\\S]*\\S[\\s\\S]*", ErrorMessage = "Task name cannot be empty or contain only whitespaces")]
-        [StringLength(255, MinimumLength = 1)]
+        [StringLength(TaskConstants.MaxNameLength, MinimumLength = TaskConstants.MinNameLength)]
         public override string Name { get; set; }
         public int? ProjectId { get; set; }
     }

@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using MiroTro.Entities;
+using MiroTro.Data.Model.Common;
 
 namespace MiroTro.App.Fusion.Dto.Tasks
 {
@@ -8,9 +9,9 @@ namespace MiroTro.App.Fusion.Dto.Tasks
     /// </summary>
     public class TaskDurationBulkUpdateDto
     {
-        [Range(0.01, 9999d)]
+        [Range(DurationOptionsConstants.MinUnits, DurationOptionsConstants.MaxUnits)]
         public float Units { get; set; }
-        [Range(0.01, 9999d)]
+        [Range(DurationOptionsConstants.MinUnits, DurationOptionsConstants.MaxUnits)]
         public float? LowRiskUnits { get; set; }
         public DurationFormat DurationFormat { get; set; }
     }

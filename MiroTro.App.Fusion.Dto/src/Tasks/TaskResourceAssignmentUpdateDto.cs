@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common.Resources;
 
 namespace MiroTro.App.Fusion.Dto.Tasks
 {
@@ -11,7 +12,7 @@ namespace MiroTro.App.Fusion.Dto.Tasks
         /// The pattern rejects any comma, semicolon or square bracket and needs at least one
         /// character; length is 1 to 255.
         /// </summary>
-        [RegularExpression(@"^[^,;\[\]]+$", ErrorMessage = "Resource name cannot be empty or contain only whitespaces"), StringLength(255, MinimumLength = 1)]
+        [RegularExpression(@"^[^,;\[\]]+$", ErrorMessage = "Resource name cannot be empty or contain only whitespaces"), StringLength(ResourceConstants.MaxNameLength, MinimumLength = ResourceConstants.MinNameLength)]
         public string ResourceName { get; set; }
 
         /// <summary>

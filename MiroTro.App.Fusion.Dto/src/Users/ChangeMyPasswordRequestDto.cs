@@ -1,5 +1,6 @@
 using MiroTro.App.Base.Dto;
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common.Users;
 
 namespace MiroTro.App.Fusion.Dto.Users
 {
@@ -12,14 +13,14 @@ namespace MiroTro.App.Fusion.Dto.Users
     /// Current Password.
     /// </summary>
     [Required]
-    [StringLength(255, MinimumLength = 4)]
+    [StringLength(UserConstants.MaxPasswordLength, MinimumLength = UserConstants.MinPasswordLength)]
     public string CurrentPassword { get; set; }
 
     /// <summary>
     /// New Password.
     /// </summary>
     [Required]
-    [StringLength(255, MinimumLength = 4)]
+    [StringLength(UserConstants.MaxPasswordLength, MinimumLength = UserConstants.MinPasswordLength)]
     public string NewPassword { get; set; }
   }
 }

@@ -2,6 +2,7 @@ using MiroTro.App.Base.Dto;
 using MiroTro.App.Base.Dto.Attributes;
 using MiroTro.App.Fusion.Dto.Users;
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common.Users;
 
 namespace MiroTro.App.Fusion.Dto.Users
 {
@@ -14,7 +15,7 @@ namespace MiroTro.App.Fusion.Dto.Users
     /// New Password.
     /// </summary>
     [Required]
-    [StringLength(255, MinimumLength = 4)]
+    [StringLength(UserConstants.MaxPasswordLength, MinimumLength = UserConstants.MinPasswordLength)]
     public string NewPassword { get; set; }
 
     /// <summary>

@@ -4,6 +4,7 @@ using MiroTro.App.Fusion.Dto.Calendars;
 using MiroTro.App.Fusion.Dto.Organizations;
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto.Attributes;
+using MiroTro.Data.Model.Common.Users;
 
 namespace MiroTro.App.Fusion.Dto.Users
 {
@@ -16,32 +17,32 @@ namespace MiroTro.App.Fusion.Dto.Users
 		/// Username.
 		/// </summary>
 		[Required]
-		[StringLength(255, MinimumLength = 3)]
+		[StringLength(UserConstants.MaxUserNameLength, MinimumLength = UserConstants.MinUserNameLength)]
 		public string Username { get; set; }
 
 		/// <summary>
 		/// Position.
 		/// </summary>
-		[StringLength(50)]
+		[StringLength(UserConstants.MaxPositionLength)]
 		public string Position { get; set; }
 
 		/// <summary>
 		/// Email Address.
 		/// </summary>		
 		[EmailAddressValidation]
-		[StringLength(255)]
+		[StringLength(UserConstants.MaxEmailAddressLength)]
 		public string EmailAddress { get; set; }
 
 		/// <summary>
 		/// Work Phone.
 		/// </summary>		
-		[StringLength(50)]
+		[StringLength(UserConstants.MaxWorkPhoneLength)]
 		public string WorkPhone { get; set; }
 
 		/// <summary>
 		/// Department.
 		/// </summary>		
-		[StringLength(255)]
+		[StringLength(UserConstants.MaxDepartmentLength)]
 		public string Department { get; set; }
 
 		/// <summary>

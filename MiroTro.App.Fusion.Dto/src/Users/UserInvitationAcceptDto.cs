@@ -1,6 +1,7 @@
 using MiroTro.App.Base.Dto;
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Fusion.Dto.Users;
+using MiroTro.Data.Model.Common.Users;
 
 namespace MiroTro.App.Fusion.Dto.Users
 {
@@ -18,27 +19,27 @@ namespace MiroTro.App.Fusion.Dto.Users
     /// Username.
     /// </summary>
     [UserName]
-    [StringLength(255, MinimumLength = 3)]
+    [StringLength(UserConstants.MaxUserNameLength, MinimumLength = UserConstants.MinUserNameLength)]
     public string Username { get; set; }
 
     /// <summary>
     /// Firstname.
     /// </summary>
     [Required]
-    [StringLength(50, MinimumLength = 1)]
+    [StringLength(UserConstants.MaxFirstOrLastNameLength, MinimumLength = UserConstants.MinFirstOrLastNameLength)]
     public string FirstName { get; set; }
 
     /// <summary>
     /// Lastname.
     /// </summary>
     [Required]
-    [StringLength(50, MinimumLength = 1)]
+    [StringLength(UserConstants.MaxFirstOrLastNameLength, MinimumLength = UserConstants.MinFirstOrLastNameLength)]
     public string LastName { get; set; }
 
     /// <summary>
     /// Password.
     /// </summary>
-    [StringLength(255, MinimumLength = 4)]
+    [StringLength(UserConstants.MaxPasswordLength, MinimumLength = UserConstants.MinPasswordLength)]
     public string Password { get; set; }
   }
 }

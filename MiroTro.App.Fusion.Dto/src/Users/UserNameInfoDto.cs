@@ -1,6 +1,7 @@
 using MiroTro.App.Base.Dto;
 using MiroTro.App.Base.Dto.Attributes;
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common.Users;
 
 namespace MiroTro.App.Fusion.Dto.Users
 {
@@ -13,14 +14,14 @@ namespace MiroTro.App.Fusion.Dto.Users
     /// Firstname.
     /// </summary>
     [Required]
-    [StringLength(50, MinimumLength = 1)]
+    [StringLength(UserConstants.MaxFirstOrLastNameLength, MinimumLength = UserConstants.MinFirstOrLastNameLength)]
     public string FirstName { get; set; }
 
     /// <summary>
     /// Lastname.
     /// </summary>
     [Required]
-    [StringLength(50, MinimumLength = 1)]
+    [StringLength(UserConstants.MaxFirstOrLastNameLength, MinimumLength = UserConstants.MinFirstOrLastNameLength)]
     public string LastName { get; set; }
 
     /// <summary>

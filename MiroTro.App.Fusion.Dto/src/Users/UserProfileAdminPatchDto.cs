@@ -5,6 +5,7 @@ using MiroTro.App.Base.Dto.Attributes;
 using MiroTro.Entities;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common.Users;
 
 namespace MiroTro.App.Fusion.Dto.Users
 {
@@ -68,7 +69,7 @@ namespace MiroTro.App.Fusion.Dto.Users
     /// Username.
     /// </summary>
     [TrimString]
-    [StringLength(255, MinimumLength = 3)]
+    [StringLength(UserConstants.MaxUserNameLength, MinimumLength = UserConstants.MinUserNameLength)]
     public virtual string Username { get; set; }
 	}
 }

@@ -2,6 +2,7 @@ using MiroTro.App.Base.Dto;
 using MiroTro.App.Base.Dto.Attributes.Validation;
 using MiroTro.Entities;
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common.Users;
 
 namespace MiroTro.App.Fusion.Dto.Users
 {
@@ -15,7 +16,7 @@ namespace MiroTro.App.Fusion.Dto.Users
     /// </summary>
     [TrimString]
     [Required]
-    [StringLength(255, MinimumLength = 3)]
+    [StringLength(UserConstants.MaxUserNameLength, MinimumLength = UserConstants.MinUserNameLength)]
     public override string Username { get; set; }
 
     /// <summary>
@@ -23,7 +24,7 @@ namespace MiroTro.App.Fusion.Dto.Users
     /// </summary>
     [TrimString]
     [Required]
-    [StringLength(50, MinimumLength = 1)]
+    [StringLength(UserConstants.MaxFirstOrLastNameLength, MinimumLength = UserConstants.MinFirstOrLastNameLength)]
     public override string FirstName { get; set; }
 
     /// <summary>
@@ -31,7 +32,7 @@ namespace MiroTro.App.Fusion.Dto.Users
     /// </summary>
     [TrimString]
     [Required]
-    [StringLength(50, MinimumLength = 1)]
+    [StringLength(UserConstants.MaxFirstOrLastNameLength, MinimumLength = UserConstants.MinFirstOrLastNameLength)]
     public override string LastName { get; set; }
 
     /// <summary>
@@ -39,7 +40,7 @@ namespace MiroTro.App.Fusion.Dto.Users
     /// </summary>
     [TrimString]
     [EmailAddressValidation]
-    [StringLength(255, MinimumLength = 5)]
+    [StringLength(UserConstants.MaxEmailAddressLength, MinimumLength = UserConstants.MinEmailAddressLength)]
     public override string EmailAddress { get; set; }
 
     /// <summary>
@@ -51,7 +52,7 @@ namespace MiroTro.App.Fusion.Dto.Users
     /// <summary>
     /// Password.
     /// </summary>
-    [StringLength(255, MinimumLength = 4)]
+    [StringLength(UserConstants.MaxPasswordLength, MinimumLength = UserConstants.MinPasswordLength)]
     public string Password { get; set; }
   }
 }

@@ -4,6 +4,7 @@ using MiroTro.Entities;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common.Users;
 
 namespace MiroTro.App.Fusion.Dto.Users
 {
@@ -16,14 +17,14 @@ namespace MiroTro.App.Fusion.Dto.Users
 		/// Position.
 		/// </summary>
 		[TrimString]
-		[StringLength(50)]
+		[StringLength(UserConstants.MaxPositionLength)]
 		public string Position { get; set; }
 
 		/// <summary>
 		/// Department.
 		/// </summary>		
 		[TrimString]
-		[StringLength(255)]
+		[StringLength(UserConstants.MaxDepartmentLength)]
 		public string Department { get; set; }
 
 		/// <summary>

@@ -1,6 +1,7 @@
 using MiroTro.App.Base.Dto;
 using MiroTro.App.Base.Dto.Attributes.Validation;
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common.Users;
 
 namespace MiroTro.App.Fusion.Dto.Users
 {
@@ -13,14 +14,14 @@ namespace MiroTro.App.Fusion.Dto.Users
 		/// Gets or sets FirstName.
 		/// </summary>
 		[TrimString]
-		[StringLength(50, MinimumLength = 1)]
+		[StringLength(UserConstants.MaxFirstOrLastNameLength, MinimumLength = UserConstants.MinFirstOrLastNameLength)]
 		public virtual string FirstName { get; set; }
 
 		/// <summary>
 		/// Gets or sets LastName.
 		/// </summary>
 		[TrimString]
-		[StringLength(50, MinimumLength = 1)]
+		[StringLength(UserConstants.MaxFirstOrLastNameLength, MinimumLength = UserConstants.MinFirstOrLastNameLength)]
 		public virtual string LastName { get; set; }
 
 		/// <summary>
@@ -28,14 +29,14 @@ namespace MiroTro.App.Fusion.Dto.Users
 		/// </summary>
 		[TrimString]
 		[EmailAddressValidation]
-		[StringLength(255)]
+		[StringLength(UserConstants.MaxEmailAddressLength)]
 		public virtual string EmailAddress { get; set; }
 
 		/// <summary>
 		/// Work Phone.
 		/// </summary>
 		[TrimString]
-		[StringLength(50)]
+		[StringLength(UserConstants.MaxWorkPhoneLength)]
 		public string WorkPhone { get; set; }
 	}
 }

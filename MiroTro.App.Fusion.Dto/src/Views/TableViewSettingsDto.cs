@@ -52,7 +52,7 @@ namespace MiroTro.App.Fusion.Dto.Views
         }
 
         /// <summary>Gets or sets the CustomSorts.</summary>
-        [MaxLength(3)]
+        [MaxLength(MiroTroConsts.MaxSortCount)]
         public List<int> CustomSorts
         {
             get;

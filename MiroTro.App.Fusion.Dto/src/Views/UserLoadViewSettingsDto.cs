@@ -21,7 +21,7 @@ namespace MiroTro.App.Fusion.Dto.Views
     public class UserLoadViewSettingsDto : TableViewSettingsDto
     {
         /// <summary>Gets or sets the Sorts.</summary>
-        [MaxLength(3)]
+        [MaxLength(MiroTroConsts.MaxSortCount)]
         public List<UserLoadViewSort> Sorts
         {
             get;

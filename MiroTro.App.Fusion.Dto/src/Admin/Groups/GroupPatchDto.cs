@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common.Groups;
 
 namespace MiroTro.App.Fusion.Dto.Admin.Groups
 {
@@ -11,14 +12,14 @@ namespace MiroTro.App.Fusion.Dto.Admin.Groups
         /// Gets or sets the group name
         /// </summary>
         /// <example>MyGroup</example>
-        [StringLength(255, MinimumLength = 1)]
+        [StringLength(GroupConstants.MaxNameLength, MinimumLength = GroupConstants.MinNameLength)]
         public string Name { get; set; }
 
         /// <summary>
         /// Gets or sets the group description
         /// </summary>
         /// <example>MyGroupDescription</example>
-        [StringLength(1000000)]
+        [StringLength(GroupConstants.MaxDescriptionLength)]
         public string Description { get; set; }
     }
 }

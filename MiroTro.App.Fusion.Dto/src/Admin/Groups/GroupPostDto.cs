@@ -1,5 +1,6 @@
 using MiroTro.App.Base.Dto;
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common.Groups;
 
 namespace MiroTro.App.Fusion.Dto.Admin.Groups
 {
@@ -14,7 +15,7 @@ namespace MiroTro.App.Fusion.Dto.Admin.Groups
         /// <example>TestGroupName</example>
         [Required]
         [TrimString]
-        [StringLength(255, MinimumLength = 1)]
+        [StringLength(GroupConstants.MaxNameLength, MinimumLength = GroupConstants.MinNameLength)]
         public string Name { get; set; }
 
         /// <summary>
@@ -22,7 +23,7 @@ namespace MiroTro.App.Fusion.Dto.Admin.Groups
         /// </summary>
         /// <example>TestGroupDescription</example>
         [TrimString]
-        [StringLength(1000000)]
+        [StringLength(GroupConstants.MaxDescriptionLength)]
         public string Description { get; set; }
     }
 }
