@@ -36,8 +36,8 @@ namespace MiroTro.App.Fusion.Dto.Buffers
         {
             return new TrendIndicatorSettingsDto()
             {
-                PeriodDays = trendDays ?? TrendPeriod.OneWeek,
-                ThresholdPercent = trendThreshold ?? 1,
+                PeriodDays = trendDays ?? EndpointConstants.DefaultTrendPeriodDays,
+                ThresholdPercent = trendThreshold ?? EndpointConstants.DefaultTrendThreshold,
             };
         }
     }

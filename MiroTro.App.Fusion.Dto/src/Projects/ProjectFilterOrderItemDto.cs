@@ -5,6 +5,6 @@ namespace MiroTro.App.Fusion.Dto.Projects
 	/// </summary>
 	public class ProjectFilterOrderItemDto : FilterOrderItemDto
 	{
-		public new ProjectViewFilterType Id { get; set; }
+		public ProjectViewFilterType Id { get; set; }
 	}
 }

@@ -12,6 +12,6 @@ namespace MiroTro.App.Fusion.Dto.Resources
 		/// default member.
 		/// </summary>
 		[Required]
-		public new ResourceViewFilterType Id { get; set; }
+		public ResourceViewFilterType Id { get; set; }
 	}
 }

@@ -11,7 +11,7 @@ namespace MiroTro.App.Fusion.Attributes
     /// More than three entries fail. A null list passes.
     /// </summary>
     public MaxSortLengthAttribute()
-      : base(3)
+      : base(MiroTroConsts.MaxSortCount)
     {
     }
   }

@@ -24,7 +24,7 @@ namespace MiroTro.App.Fusion.Attributes
     /// <summary>
     /// Both bounds are inclusive, so 1 and 3000 pass and null passes.
     /// </summary>
-    public RangeMaxResultsAttribute() : base(1, 3000)
+    public RangeMaxResultsAttribute() : base(1, MiroTroConsts.PageMaxResultCount)
     {
     }
   }
