@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto;
 using MiroTro.App.Fusion.Dto.RichTexts;
+using MiroTro.Data.Model.Common.Projects;
 
 namespace MiroTro.App.Fusion.Dto.Projects
 {
@@ -13,7 +14,7 @@ namespace MiroTro.App.Fusion.Dto.Projects
 	{
 		[ProjectName]
 		[TrimString]
-		[StringLength( 255, MinimumLength = 1 )]
+		[StringLength( ProjectConstants.MaxNameLength, MinimumLength = ProjectConstants.MinNameLength )]
 		public string Name { get; set; }
 
 		/// <summary>
@@ -21,14 +22,14 @@ namespace MiroTro.App.Fusion.Dto.Projects
 		/// </summary>
 		[Abbreviation]
 		[TrimString]
-		[StringLength( 5, MinimumLength = 1 )]
+		[StringLength( ProjectConstants.MaxAbbrevLength, MinimumLength = ProjectConstants.MinAbbrevLength )]
 		public string Abbreviation { get; set; }
 
 		/// <summary>
 		/// Allows up to one million characters after trimming.
 		/// </summary>
 		[TrimString]
-		[StringLength( 1000000 )]
+		[StringLength( ProjectConstants.MaxTextFieldLength )]
 		public string Notes { get; set; }
 
 		public List<int> ProjectGroupIds { get; set; }

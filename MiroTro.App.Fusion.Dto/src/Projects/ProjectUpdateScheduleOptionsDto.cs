@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using MiroTro.App.Base.Dto;
+using MiroTro.Data.Model.Common.Projects;
 
 namespace MiroTro.App.Fusion.Dto.Projects
 {
@@ -12,7 +13,7 @@ namespace MiroTro.App.Fusion.Dto.Projects
 		[ProjectDateTime]
 		public DateTime? StatusDate { get; set; }
 
-		[StringLength( 1000000 )]
+		[StringLength( ProjectConstants.MaxTextFieldLength )]
 		[TrimString]
 		public string Comments { get; set; }
 

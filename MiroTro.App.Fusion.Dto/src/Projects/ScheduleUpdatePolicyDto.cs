@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common.Projects;
 
 namespace MiroTro.App.Fusion.Dto.Projects
 {
@@ -9,7 +10,7 @@ namespace MiroTro.App.Fusion.Dto.Projects
 	/// </summary>
 	public class ScheduleUpdatePolicyDto
 	{
-		[MaxLength( 7 )]
+		[MaxLength( ProjectConstants.MaxDayOfWeekCount )]
 		public List<DayOfWeek> DaysOfWeek { get; set; }
 
 		/// <summary>

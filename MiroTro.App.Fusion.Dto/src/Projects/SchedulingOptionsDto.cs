@@ -19,7 +19,7 @@ namespace MiroTro.App.Fusion.Dto.Projects
 		/// <summary>
 		/// Percent from 0 to 9999, so sizes above 100 percent pass.
 		/// </summary>
-		[Range( 0, 9999 )]
+		[Range( ProjectConstants.MinBufferSizePercent, ProjectConstants.MaxBufferSizePercent )]
 		public int? BufferSizePercent { get; set; }
 
 		public bool? ExcludeIntegrationRisk { get; set; }
