@@ -27,7 +27,7 @@ public struct NetworkDiagramNodePosition
 
     public override bool Equals(object obj)
     {
-        return obj is NetworkDiagramNodePosition black && Equals(black);
+        return obj is NetworkDiagramNodePosition other && Equals(other);
     }
 
     public override int GetHashCode()
