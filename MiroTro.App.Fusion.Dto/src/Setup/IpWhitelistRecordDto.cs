@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using MiroTro.App.Base.Dto;
 using MiroTro.App.Base.Dto.Attributes;
 using MiroTro.Data.Model.Common.PceSystem;
 
@@ -8,7 +9,7 @@ namespace MiroTro.App.Fusion.Dto.Setup
     /// Whitelist entry holding a from/to pair of addresses with an optional description; the 39
     /// character cap fits the longest textual IPv6 form.
     /// </summary>
-    public class IpWhitelistRecordDto : Base.Dto.EntityDto
+    public class IpWhitelistRecordDto : EntityDto
     {
         /// <summary>
         /// In IP V6 address will have a max length of 39 chars.

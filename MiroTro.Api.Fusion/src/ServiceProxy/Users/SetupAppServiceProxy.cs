@@ -3,6 +3,7 @@ using MiroTro.App.Fusion.Api.Setup;
 using MiroTro.App.Fusion.Dto.Credibility;
 using MiroTro.App.Fusion.Dto.Organizations;
 using MiroTro.App.Fusion.Dto.Setup;
+using MiroTro.App.Fusion.Dto.Setup.ClientLatestVersions;
 using System.Collections.Generic;
 using System.IO;
 using System.Net.Http;
@@ -121,11 +122,11 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
         /// <summary>
         /// The return type is fully qualified here rather than imported with the other setup DTOs.
         /// </summary>
-        public Task<App.Fusion.Dto.Setup.ClientLatestVersions.ClientReleaseVersionDto> GetClientLatestVersion(bool includeInstaller)
+        public Task<ClientReleaseVersionDto> GetClientLatestVersion(bool includeInstaller)
         {
             // The flag is always added to the query, whether it is true or false.
             var query = QueryBuilder.Create().Add("includeInstaller", includeInstaller);
-            return _client.Send<App.Fusion.Dto.Setup.ClientLatestVersions.ClientReleaseVersionDto>(HttpMethodType.Get, $"{Root}/client-latest-version?{query.Build()}");
+            return _client.Send<ClientReleaseVersionDto>(HttpMethodType.Get, $"{Root}/client-latest-version?{query.Build()}");
         }
 
         public Task<List<IpWhitelistRecordDto>> GetIpWhitelist()

@@ -100,10 +100,9 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
         /// </summary>
         public Task<string> UpdateUserProfileImage(string fileName, Stream stream)
         {
-            string path = $"{Root}/me/profile-image";
             var position = stream.CanSeek ? stream.Position : 0;
 
-            return _client.Send<string>(HttpMethodType.Put, path, request =>
+            return _client.Send<string>(HttpMethodType.Put, $"{Root}/me/profile-image", request =>
             {
                 if (stream.CanSeek) stream.Position = position;
                 request.Content = new MultipartFormDataContent
@@ -126,9 +125,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Users
 
         public Task DeleteUserProfileImage()
         {
-            string path = $"{Root}/me/profile-image";
-
-            return _client.Send(HttpMethodType.Delete, path);
+            return _client.Send(HttpMethodType.Delete, $"{Root}/me/profile-image");
         }
 
         public Task SendEmailConfirmation()

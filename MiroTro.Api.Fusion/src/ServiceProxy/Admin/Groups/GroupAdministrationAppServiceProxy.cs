@@ -43,7 +43,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.Groups
         {
             // Every parameter is handed to the builder, including nulls and defaults. Whether null
             // values are left out of the query string is up to QueryBuilder.
-            var p = QueryBuilder
+            var query = QueryBuilder
                 .Create()
                 .Add(nameof(maxResults), maxResults)
                 .Add(nameof(skip), skip)
@@ -53,7 +53,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.Groups
 
             // With the defaults the query carries maxResults 10 and skip 0, so a caller paging by
             // hand advances skip by maxResults: 0, 10, 20 and so on.
-            return _client.Send<PagedResultDto<UserGroupDetailsDto>>(HttpMethodType.Get, $"{Root}/user-groups?{p.Build()}");
+            return _client.Send<PagedResultDto<UserGroupDetailsDto>>(HttpMethodType.Get, $"{Root}/user-groups?{query.Build()}");
         }
 
         /// <summary>
@@ -93,13 +93,13 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.Groups
         /// </summary>
         public Task<PagedResultDto<UserDto>> GetUserGroupMembers(int groupId, int maxResults = 10, int skip = 0, string search = null)
         {
-            var p = QueryBuilder
+            var query = QueryBuilder
                 .Create()
                 .Add(nameof(maxResults), maxResults)
                 .Add(nameof(skip), skip)
                 .Add(nameof(search), search);
 
-            return _client.Send<PagedResultDto<UserDto>>(HttpMethodType.Get, $"{Root}/user-groups/{groupId}/members?{p.Build()}");
+            return _client.Send<PagedResultDto<UserDto>>(HttpMethodType.Get, $"{Root}/user-groups/{groupId}/members?{query.Build()}");
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.Groups
         /// </summary>
         public Task<PagedResultDto<GroupDetailsDto>> GetProjectGroupDetailsList(int organizationId, int maxResults = 10, int skip = 0, string search = null, GroupViewSort? sort = null)
         {
-            var p = QueryBuilder
+            var query = QueryBuilder
                 .Create()
                 .Add(nameof(organizationId), organizationId)
                 .Add(nameof(maxResults), maxResults)
@@ -126,7 +126,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.Groups
                 .Add(nameof(sort), sort);
 
             // Returns GroupDetailsDto, the same type the task and resource lists use.
-            return _client.Send<PagedResultDto<GroupDetailsDto>>(HttpMethodType.Get, $"{Root}/project-groups?{p.Build()}");
+            return _client.Send<PagedResultDto<GroupDetailsDto>>(HttpMethodType.Get, $"{Root}/project-groups?{query.Build()}");
         }
 
         public Task<GroupDetailsDto> CreateProjectGroup(OrganizationGroupPostDto request)
@@ -155,13 +155,13 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.Groups
         /// </summary>
         public Task<PagedResultDto<ProjectDto>> GetProjectGroupMembers(int groupId, int maxResults = 10, int skip = 0, string search = null)
         {
-            var p = QueryBuilder
+            var query = QueryBuilder
                 .Create()
                 .Add(nameof(maxResults), maxResults)
                 .Add(nameof(skip), skip)
                 .Add(nameof(search), search);
 
-            return _client.Send<PagedResultDto<ProjectDto>>(HttpMethodType.Get, $"{Root}/project-groups/{groupId}/members?{p.Build()}");
+            return _client.Send<PagedResultDto<ProjectDto>>(HttpMethodType.Get, $"{Root}/project-groups/{groupId}/members?{query.Build()}");
         }
 
         public Task UpdateProjectGroupMembers(int groupId, GroupMembersPatchDto request)
@@ -171,7 +171,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.Groups
 
         public Task<PagedResultDto<GroupDetailsDto>> GetTaskGroupDetailsList(int organizationId, int maxResults = 10, int skip = 0, string search = null, GroupViewSort? sort = null)
         {
-            var p = QueryBuilder
+            var query = QueryBuilder
                 .Create()
                 .Add(nameof(organizationId), organizationId)
                 .Add(nameof(maxResults), maxResults)
@@ -179,7 +179,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.Groups
                 .Add(nameof(search), search)
                 .Add(nameof(sort), sort);
 
-            return _client.Send<PagedResultDto<GroupDetailsDto>>(HttpMethodType.Get, $"{Root}/task-groups?{p.Build()}");
+            return _client.Send<PagedResultDto<GroupDetailsDto>>(HttpMethodType.Get, $"{Root}/task-groups?{query.Build()}");
         }
 
         public Task<GroupDetailsDto> CreateTaskGroup(OrganizationGroupPostDto request)
@@ -204,13 +204,13 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.Groups
 
         public Task<PagedResultDto<TaskInfoDto>> GetTaskGroupMembers(int groupId, int maxResults = 10, int skip = 0, string search = null)
         {
-            var p = QueryBuilder
+            var query = QueryBuilder
                 .Create()
                 .Add(nameof(maxResults), maxResults)
                 .Add(nameof(skip), skip)
                 .Add(nameof(search), search);
 
-            return _client.Send<PagedResultDto<TaskInfoDto>>(HttpMethodType.Get, $"{Root}/task-groups/{groupId}/members?{p.Build()}");
+            return _client.Send<PagedResultDto<TaskInfoDto>>(HttpMethodType.Get, $"{Root}/task-groups/{groupId}/members?{query.Build()}");
         }
 
         public Task UpdateTaskGroupMembers(int groupId, GroupMembersPatchDto request)
@@ -220,7 +220,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.Groups
 
         public Task<PagedResultDto<GroupDetailsDto>> GetResourceGroupDetailsList(int organizationId, int maxResults = 10, int skip = 0, string search = null, GroupViewSort? sort = null)
         {
-            var p = QueryBuilder
+            var query = QueryBuilder
                 .Create()
                 .Add(nameof(organizationId), organizationId)
                 .Add(nameof(maxResults), maxResults)
@@ -228,7 +228,7 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.Groups
                 .Add(nameof(search), search)
                 .Add(nameof(sort), sort);
 
-            return _client.Send<PagedResultDto<GroupDetailsDto>>(HttpMethodType.Get, $"{Root}/resource-groups?{p.Build()}");
+            return _client.Send<PagedResultDto<GroupDetailsDto>>(HttpMethodType.Get, $"{Root}/resource-groups?{query.Build()}");
         }
 
         public Task<GroupDetailsDto> CreateResourceGroup(OrganizationGroupPostDto request)
@@ -253,13 +253,13 @@ namespace MiroTro.Api.Fusion.ServiceProxy.Admin.Groups
 
         public Task<PagedResultDto<ResourceDto>> GetResourceGroupMembers(int groupId, int maxResults = 10, int skip = 0, string search = null)
         {
-            var p = QueryBuilder
+            var query = QueryBuilder
                 .Create()
                 .Add(nameof(maxResults), maxResults)
                 .Add(nameof(skip), skip)
                 .Add(nameof(search), search);
 
-            return _client.Send<PagedResultDto<ResourceDto>>(HttpMethodType.Get, $"{Root}/resource-groups/{groupId}/members?{p.Build()}");
+            return _client.Send<PagedResultDto<ResourceDto>>(HttpMethodType.Get, $"{Root}/resource-groups/{groupId}/members?{query.Build()}");
         }
 
         public Task UpdateResourceGroupMembers(int groupId, GroupMembersPatchDto request)
