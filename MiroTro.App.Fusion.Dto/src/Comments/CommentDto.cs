@@ -25,7 +25,7 @@ namespace MiroTro.App.Fusion.Dto.Comments
         [UserDateTimeZone]
         public DateTime CreatedDate { get; set; }
 
-        [UserDateTimeZoneAttribute]
+        [UserDateTimeZone]
         public DateTime? UpdatedDate { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using MiroTro.Data.Model.Common.Tasks;
 
 namespace MiroTro.App.Fusion.Dto.Endpoints
 {
@@ -14,7 +15,7 @@ namespace MiroTro.App.Fusion.Dto.Endpoints
         /// fails even though its length passes.
         /// </summary>
         [Required]
-        [StringLength(255, MinimumLength = 1)]
+        [StringLength(TaskConstants.MaxNameLength, MinimumLength = TaskConstants.MinNameLength)]
         [RegularExpression("[\\s\\S]*\\S[\\s\\S]*", ErrorMessage = "Task name cannot be empty or contain only whitespaces")]
         public string Name { get; set; }
     }

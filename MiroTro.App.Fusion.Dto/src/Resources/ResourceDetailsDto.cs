@@ -1,12 +1,11 @@
+using MiroTro.App.Fusion.Dto.Calendars;
 using MiroTro.App.Fusion.Dto.CustomFields;
+using MiroTro.App.Fusion.Dto.Groups;
+using MiroTro.App.Fusion.Dto.Users;
 using System.Collections.Generic;
 
 namespace MiroTro.App.Fusion.Dto.Resources
 {
-    using Users = MiroTro.App.Fusion.Dto.Users.UserDto;
-    using Group = MiroTro.App.Fusion.Dto.Groups.GroupDto;
-    using Calendars = MiroTro.App.Fusion.Dto.Calendars.CalendarInfoDto;
-
     /// <summary>
     /// Full resource view built on ResourceDto, with availability, hierarchy, managers, groups,
     /// custom fields, calendar and load.
@@ -24,13 +23,13 @@ namespace MiroTro.App.Fusion.Dto.Resources
         /// </summary>
         public ResourceDto ParentResource { get; set; }
 
-        public List<Users> ResourceManagers { get; set; }
+        public List<UserDto> ResourceManagers { get; set; }
 
-        public List<Group> ResourceGroups { get; set; }
+        public List<GroupDto> ResourceGroups { get; set; }
 
         public List<CustomFieldValueDto> CustomFieldValues { get; set; }
 
-        public Calendars Calendar { get; set; }
+        public CalendarInfoDto Calendar { get; set; }
 
         public List<ResourceDto> ChildResources { get; set; }
 

@@ -1,6 +1,5 @@
 using MiroTro.App.Fusion.Dto.CustomFields;
 using System.Collections.Generic;
-using Group = MiroTro.App.Fusion.Dto.Groups.GroupDto;
 using MiroTro.App.Fusion.Dto.Projects;
 using MiroTro.App.Fusion.Dto.Users;
 using MiroTro.Entities;

@@ -3,7 +3,6 @@ using MiroTro.App.Fusion.Dto.Projects;
 using MiroTro.Entities;
 using System;
 using System.ComponentModel.DataAnnotations;
-using Task = MiroTro.App.Fusion.Dto.Tasks.TaskDto;
 
 namespace MiroTro.App.Fusion.Dto.Tasks
 {
@@ -32,7 +31,7 @@ namespace MiroTro.App.Fusion.Dto.Tasks
         /// Uses the base TaskDto through an alias, so the parent carries only base fields and no
         /// nested parent chain.
         /// </summary>
-        public Task ParentTask { get; set; }
+        public TaskDto ParentTask { get; set; }
 
         public TaskType TaskType { get; set; }
 

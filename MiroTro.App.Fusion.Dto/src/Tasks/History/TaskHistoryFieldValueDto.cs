@@ -3,7 +3,6 @@ using MiroTro.App.Fusion.Dto.Users;
 using MiroTro.Entities;
 using MiroTro.Entities.History;
 using System;
-using Group = MiroTro.App.Fusion.Dto.Groups.GroupDto;
 
 namespace MiroTro.App.Fusion.Dto.Tasks.History
 {

@@ -1,6 +1,5 @@
 using MiroTro.App.Fusion.Dto.CustomFields;
 using System.Collections.Generic;
-using Group = MiroTro.App.Fusion.Dto.Groups.GroupDto;
 
 namespace MiroTro.App.Fusion.Dto.Tasks.History
 {

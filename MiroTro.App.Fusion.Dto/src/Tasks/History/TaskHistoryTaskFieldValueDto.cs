@@ -2,7 +2,7 @@ using MiroTro.App.Base.Dto;
 using MiroTro.App.Fusion.Dto.CustomFields;
 using MiroTro.Entities.History;
 using System.Collections.Generic;
-using Group = MiroTro.App.Fusion.Dto.Groups.GroupDto;
+using MiroTro.App.Fusion.Dto.Groups;
 
 namespace MiroTro.App.Fusion.Dto.Tasks.History
 {
@@ -41,7 +41,7 @@ namespace MiroTro.App.Fusion.Dto.Tasks.History
             return TaskHistoryFieldType.TaskGroups;
         }
 
-        public List<Group> Items { get; set; }
+        public List<GroupDto> Items { get; set; }
     }
 
     public class TaskHistoryUsersFieldValueDto : TaskHistoryCollectionFieldValueDto
